@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Xml;
 using ConstantsDll;
-using WeldGDISet;
 using System.Windows.Media.Media3D;
 using WeldSet;
 

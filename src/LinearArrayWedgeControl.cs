@@ -85,7 +85,7 @@ namespace WedgeSet
             m_LinearWedgeProperty.m_Material.LVelocity = Convert.ToDouble(numericUpDown_wedgeLwaveSpeed.Value);
             m_LinearWedgeProperty.m_Material.TVelocity = Convert.ToDouble(numericUpDown_wedgeTW.Value);
             // Any state other than the LW radio being checked is stored as TWave.
-            m_LinearWedgeProperty.m_Material.m_VelocityType = this.radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.LWave : ConstantsDll.EVelocityType.TWave;
+            m_LinearWedgeProperty.m_Material.m_VelocityType = this.radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.Longitudinal_Velocity : ConstantsDll.EVelocityType.Transverse_Velocity;
             m_LinearWedgeProperty.m_Material.m_Density = Convert.ToDouble(numericUpDown_Density.Value);
         }
         /// <summary>
@@ -106,8 +106,8 @@ namespace WedgeSet
             numericUpDown_Wedge_FirstElement_Loc_Y.Value = (decimal)myProperty.FirstElem_Loc_Y;
             numericUpDown_wedgeLwaveSpeed.Value = (decimal)myProperty.m_Material.LVelocity;
             numericUpDown_wedgeTW.Value = (decimal)myProperty.m_Material.TVelocity;
-            radio_Material_Speed_LW.Checked = myProperty.m_Material.m_VelocityType==ConstantsDll.EVelocityType.LWave;
-            radio_Material_Speed_TW.Checked = myProperty.m_Material.m_VelocityType == ConstantsDll.EVelocityType.TWave;
+            radio_Material_Speed_LW.Checked = myProperty.m_Material.m_VelocityType==ConstantsDll.EVelocityType.Longitudinal_Velocity;
+            radio_Material_Speed_TW.Checked = myProperty.m_Material.m_VelocityType == ConstantsDll.EVelocityType.Transverse_Velocity;
             numericUpDown_Density.Value = (decimal)myProperty.m_Material.m_Density;
         }
         /// <summary>
@@ -344,7 +344,7 @@ namespace WedgeSet
                 int id = comboBox_Wedge.SelectedIndex;
                 if (id < 0) return;
                 LinearWedgeProperty prop = m_PropertyList[id];
-                prop.m_Material.m_VelocityType = ConstantsDll.EVelocityType.LWave;
+                prop.m_Material.m_VelocityType = ConstantsDll.EVelocityType.Longitudinal_Velocity;
                 m_PropertyList[id] = prop;
             }
         }
@@ -356,7 +356,7 @@ namespace WedgeSet
                 int id = comboBox_Wedge.SelectedIndex;
                 if (id < 0) return;
                 LinearWedgeProperty prop = m_PropertyList[id];
-                prop.m_Material.m_VelocityType = ConstantsDll.EVelocityType.TWave;
+                prop.m_Material.m_VelocityType = ConstantsDll.EVelocityType.Transverse_Velocity;
                 m_PropertyList[id] = prop;
             }
         }

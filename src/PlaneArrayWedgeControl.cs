@@ -1,14 +1,8 @@
-using MaterialSet;
-using MathLib;
-using ParaTableVisualSetControlSet;
-
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Xml;
 using System.Windows.Forms;
-using OCC.AIS;
-using myOccStaticDll;
 
 namespace WedgeSet
 {

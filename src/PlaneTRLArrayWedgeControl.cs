@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 using System.Xml;
-using ConstantLib.DefectLib;
-using ConstantLib.ConstDefine;
 
 
 namespace WedgeSet

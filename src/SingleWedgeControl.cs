@@ -97,8 +97,8 @@ namespace WedgeSet
             numericUpDown_wedgeTW.Value = System.Convert.ToDecimal(myProperty.m_Material.TVelocity);
             // Only the radio that becomes checked writes a velocity type back; the one that turns
             // unchecked is ignored by its handler.
-            radio_Material_Speed_LW.Checked = myProperty.m_Material.m_VelocityType == ConstantsDll.EVelocityType.LW;
-            radio_Material_Speed_TW.Checked = myProperty.m_Material.m_VelocityType == ConstantsDll.EVelocityType.TW;
+            radio_Material_Speed_LW.Checked = myProperty.m_Material.m_VelocityType == ConstantsDll.EVelocityType.Longitudinal_Velocity;
+            radio_Material_Speed_TW.Checked = myProperty.m_Material.m_VelocityType == ConstantsDll.EVelocityType.Transverse_Velocity;
             numericUpDown_Density.Value = System.Convert.ToDecimal(myProperty.m_Material.m_Density);
         }
 
@@ -372,7 +372,7 @@ namespace WedgeSet
                     return;
                 }
                 var currProperty = m_PropertyList[index];
-                currProperty.m_Material.m_VelocityType = ConstantsDll.EVelocityType.LW;
+                currProperty.m_Material.m_VelocityType = ConstantsDll.EVelocityType.Longitudinal_Velocity;
                 m_PropertyList[index] = currProperty;
             }
         }
@@ -387,7 +387,7 @@ namespace WedgeSet
                     return;
                 }
                 var currProperty = m_PropertyList[index];
-                currProperty.m_Material.m_VelocityType = ConstantsDll.EVelocityType.TW;
+                currProperty.m_Material.m_VelocityType = ConstantsDll.EVelocityType.Transverse_Velocity;
                 m_PropertyList[index] = currProperty;
             }
         }

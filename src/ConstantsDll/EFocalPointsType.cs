@@ -1,0 +1,10 @@
+namespace ConstantsDll
+{
+    public enum EFocalPointsType
+    {
+        VerticalDepth,
+        AxisDepth,
+        TrueDepth,
+        FarField
+    }
+}

@@ -1,0 +1,6 @@
+namespace ConstantsDll
+{
+    public enum EFocusLawStatus
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ConstantsDll
+{
+    public enum EVelocityType
+    {
+        Longitudinal_Velocity,
+        Transverse_Velocity
+    }
+}

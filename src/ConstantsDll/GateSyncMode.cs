@@ -1,0 +1,7 @@
+namespace ConstantsDll
+{
+    public enum GateSyncMode
+    {
+        DopTime
+    }
+}
