@@ -104,8 +104,9 @@ namespace WedgeSet
             labelProbeNumber.Text = aResource.GetString("labelProbeNumber");
             labelProbeType.Text = aResource.GetString("labelProbeType");
 
-            // Runs before any combo selection exists, so the edit handlers skip and the list stays
-            // untouched.
+            LoadDefaultParaFromFile();
+            LoadComboBox_PropertyItem();
+            // Preset 0 is still selected, so the edit handlers also copy these values into it.
             SetControlValue(m_PlaneElementProperty);
         }
 
@@ -129,6 +130,7 @@ namespace WedgeSet
 
         private void btnSaveProbe_Click(object sender, EventArgs e)
         {
+            SavePropertyToFile();
         }
 
         /// <summary>
@@ -163,6 +165,13 @@ namespace WedgeSet
 
         private void btnLoadProbe_Click(object sender, EventArgs e)
         {
+            var aOpenFileDlg = new OpenFileDialog();
+            aOpenFileDlg.Title = "Open Probe Data";
+            aOpenFileDlg.Filter = "Probe Data File(*.pro)|*.pro";
+            if (aOpenFileDlg.ShowDialog() != DialogResult.OK) return;
+
+            LoadPropertyFromXML(aOpenFileDlg.FileName);
+            LoadComboBox_PropertyItem();
         }
 
         /// <summary>

@@ -61,6 +61,8 @@ namespace WedgeSet
             btnImport.Text = myResource.GetString("btnImport");
             groupBoxElemParas.Text = myResource.GetString("groupBoxElemParas");
             labelProbeFreq.Text = myResource.GetString("labelProbeFreq");
+            LoadDefaultParaFromFile();
+            LoadComboBox_PropertyItem();
             SetControlValue(m_PlaneTRLElementProperty);
         }
         readonly List<PlaneTRLElementProperty> m_PropertyList = new List<PlaneTRLElementProperty>();
@@ -88,6 +90,7 @@ namespace WedgeSet
         }
         private void btnSaveProbe_Click(object sender, EventArgs e)
         {
+            SavePropertyToFile();
         }
         private void SavePropertyToFile()
         {
@@ -115,6 +118,17 @@ namespace WedgeSet
         }
         private void btnLoadProbe_Click(object sender, EventArgs e)
         {
+            OpenFileDialog openDialog = new OpenFileDialog()
+            {
+                Title = "Open Probe Data",
+                Filter = "Probe Data File(*.pro)|*.pro",
+            };
+            if (openDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            LoadPropertyFromXML(openDialog.FileName);
+            LoadComboBox_PropertyItem();
         }
         private void LoadPropertyFromXML(string filename)
         {

@@ -50,6 +50,12 @@ namespace WedgeSet
       /// </summary>
       private void GenElementLoc()
       {
+          if (m_HeightList == null)
+          {
+              m_TrigElemLocList = new List<PointF>();
+              m_RecvElemLocList = new List<PointF>();
+              m_HeightList = new List<double>();
+          }
           m_RecvElemLocList.Clear();
           m_HeightList.Clear();
           for (int i = 0; i < m_ActiveNum; i++)
