@@ -166,9 +166,7 @@ namespace WedgeSet
                 sw.WriteLine("Width=0");
                 sw.WriteLine("Height=0");
                 sw.WriteLine("Angle=0");
-                // The empty-wedge branch writes BackHeight where the fitted branch writes
-                // GapElemDis.
-                sw.WriteLine("BackHeight=0");
+                sw.WriteLine("GapElemDis=0");
                 sw.WriteLine("GapAngle=0");
                 sw.WriteLine("FirstElemtnHeight=0");
                 sw.WriteLine("FirstElemtnOffset=0");

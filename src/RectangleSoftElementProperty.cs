@@ -95,9 +95,8 @@ namespace WedgeSet
                 }
                 else if ("Number" == attri.Name)
                 {
-                    // Unlike the linear version, the height list is not resized here, so it keeps
-                    // the length it had before loading.
                     Number = Convert.ToInt16(attri.Value);
+                    InitHeightList();
                 }
                 else if ("Length" == attri.Name)
                 {
