@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WedgeSet.Tests
+{
+    [CollectionDefinition("Panels", DisableParallelization = true)]
+    public class PanelCollection
+    {
+    }
+
+    /// <summary>
+    /// Hosts a panel in a shown Form, as a host program does, and reaches its controls by name.
+    /// </summary>
+    public static class PanelHost
+    {
+        static Exception s_LastError;
+
+        static PanelHost()
+        {
+            // Under Mono, xunit's test domain has a base directory without the trailing separator
+            // that a program's own domain has; the panels append "Data\..." to it.
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(AppDomain.CurrentDomain);
+            if (setup != null && !setup.ApplicationBase.EndsWith("/"))
+            {
+                setup.ApplicationBase += "/";
+            }
+            Application.ThreadException += (sender, e) => s_LastError = e.Exception;
+        }
+
+        public static Form Show(Control myPanel)
+        {
+            s_LastError = null;
+            var form = new Form();
+            form.Controls.Add(myPanel);
+            form.Show();
+            Application.DoEvents();
+            Assert.Null(s_LastError);
+            return form;
+        }
+
+        public static T Find<T>(Control myPanel, string myName) where T : Control
+        {
+            return (T)myPanel.Controls.Find(myName, true).Single();
+        }
+
+        public static string[] Items(ComboBox myCombo)
+        {
+            return myCombo.Items.Cast<string>().ToArray();
+        }
+
+        /// <summary>
+        /// Clicks the button; the file dialog it opens is answered with the given path.
+        /// </summary>
+        public static void ClickThroughFileDialog(Control myPanel, string myButton, string myPath)
+        {
+            var owner = myPanel.FindForm();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != owner);
+                if (dialog == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = myPath;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+            timer.Start();
+            s_LastError = null;
+            Find<Button>(myPanel, myButton).PerformClick();
+            timer.Dispose();
+            Application.DoEvents();
+            Assert.Null(s_LastError);
+        }
+    }
+}
