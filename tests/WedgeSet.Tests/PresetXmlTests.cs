@@ -118,6 +118,19 @@ namespace WedgeSet.Tests
         }
 
         [Fact]
+        public void ElementAttributesAbsentFromTheFileKeepTheirValues()
+        {
+            var node = m_Doc.CreateElement("LinearElementProperty");
+            node.SetAttribute("Name", "OnlyName");
+            var rectangle = new RectangleElementProperty("R", 5, 16, 10, 0.5, 0.1, 64);
+            rectangle.LoadParaFromXMLNode(node);
+            Assert.Equal("OnlyName", rectangle.Name);
+            Assert.Equal(16, rectangle.Number);
+            Assert.Equal(16, rectangle.m_HeightList.Count);
+            Assert.Equal(64, rectangle.m_StartID);
+        }
+
+        [Fact]
         public void RectangleSoftElementRoundTrip()
         {
             var node = new RectangleSoftElementProperty("S", 5, 32, 10, 0.5, 0.1, 40, 8).SaveParaToXMLNode(m_Doc);
