@@ -84,7 +84,7 @@ namespace WedgeSet
             m_LinearWedgeProperty.FirstElem_Loc_Y = Convert.ToDouble(numericUpDown_Wedge_FirstElement_Loc_Y.Value);
             m_LinearWedgeProperty.m_Material.LVelocity = Convert.ToDouble(numericUpDown_wedgeLwaveSpeed.Value);
             m_LinearWedgeProperty.m_Material.TVelocity = Convert.ToDouble(numericUpDown_wedgeTW.Value);
-            // Any state other than the LW radio being checked is stored as TWave.
+            // Any state other than the LW radio being checked is stored as Transverse_Velocity.
             m_LinearWedgeProperty.m_Material.m_VelocityType = this.radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.Longitudinal_Velocity : ConstantsDll.EVelocityType.Transverse_Velocity;
             m_LinearWedgeProperty.m_Material.m_Density = Convert.ToDouble(numericUpDown_Density.Value);
         }
