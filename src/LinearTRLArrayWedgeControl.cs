@@ -178,12 +178,10 @@ namespace WedgeSet
             SetControlValue(m_Property);
         }
 
-        /// <summary>
-        /// A negative index, from clearing the items, would throw here when the list is indexed.
-        /// </summary>
         private void comboBox_Wedge_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = this.comboBox_Wedge.SelectedIndex;
+            if (index < 0) return;
             LinearTRLWedgeProperty myProperty = this.m_PropertyList[index];
             this.SetControlValue(myProperty);
         }

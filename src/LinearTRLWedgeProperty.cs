@@ -11,10 +11,6 @@ namespace WedgeSet
         {
         }
 
-        /// <summary>
-        /// The material argument is not stored here, so m_Material stays whatever the base class
-        /// gives it.
-        /// </summary>
         public LinearTRLWedgeProperty(int myID, string myName, double myRefAngle,
             double myLength, double myWidth, double myHeight,
             double myGapAngle, double myGapElemDis,
@@ -33,6 +29,7 @@ namespace WedgeSet
 
             FirstElem_Loc_X = myFirstElem_Loc_X;
             FirstElem_Loc_Y = myFirstElem_Loc_Y;
+            m_Material = myMaterial;
         }
 
         /// <summary>

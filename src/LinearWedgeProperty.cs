@@ -11,9 +11,6 @@ namespace WedgeSet
         {
         }
 
-        /// <summary>
-        /// The material argument is not assigned, so m_Material comes from the base class.
-        /// </summary>
         public LinearWedgeProperty(int myID, string myName, double myRefAngle,
             double myLength, double myWidth, double myHeight,
             double myFirstElem_Loc_X, double myFirstElem_Loc_Y,
@@ -29,6 +26,7 @@ namespace WedgeSet
 
             FirstElem_Loc_X = myFirstElem_Loc_X;
             FirstElem_Loc_Y = myFirstElem_Loc_Y;
+            m_Material = myMaterial;
         }
 
         /// <summary>

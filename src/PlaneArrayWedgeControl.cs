@@ -82,9 +82,7 @@ namespace WedgeSet
       // and height allow 0 to 2000, and speed and density allow 0 to 20000.
       this.numericUpDown_Wedge_Length.Value = (decimal)myProperty.Length;
       this.numericUpDown_Wedge_Height.Value = (decimal)myProperty.Height;
-      // This shows the material's applied velocity, but edits are stored into LVelocity, so the
-      // two can differ after a round trip.
-      this.numericUpDown_wedgeLwaveSpeed.Value = (decimal)myProperty.m_Material.GetApplyedVelocity();
+      this.numericUpDown_wedgeLwaveSpeed.Value = (decimal)myProperty.m_Material.LVelocity;
       this.numericUpDown_Density.Value = (decimal)myProperty.m_Material.m_Density;
     }
 

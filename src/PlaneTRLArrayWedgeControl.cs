@@ -70,9 +70,7 @@ namespace WedgeSet
             // above 2000) throws ArgumentOutOfRangeException.
             this.numericUpDown_Wedge_Length.Value = (decimal)myProperty.Length;
             this.numericUpDown_Wedge_Height.Value = (decimal)myProperty.Height;
-            // This shows the applied velocity, while GetWedgeProperty and the speed handler write
-            // LVelocity.
-            this.numericUpDown_wedgeLwaveSpeed.Value = (decimal)myProperty.m_Material.GetApplyedVelocity();
+            this.numericUpDown_wedgeLwaveSpeed.Value = (decimal)myProperty.m_Material.LVelocity;
             this.numericUpDown_Density.Value = (decimal)myProperty.m_Material.m_Density;
         }
         private void PlaneTRLArrayWedgeControl_Load(object sender, EventArgs e)

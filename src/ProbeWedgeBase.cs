@@ -315,7 +315,7 @@ namespace WedgeSet
             GateElem.SetAttribute("Start", start.ToString("0.##"));
             GateElem.SetAttribute("Length", Length.ToString("0.##"));
             GateElem.SetAttribute("Name", gateName);
-            // JudgementMode is accepted but never written.
+            GateElem.SetAttribute("JudgementMode", JudgementMode.ToString());
             GateElem.SetAttribute("Visible", visible.ToString());           
             GateElem.SetAttribute("SyncMode", SyncMode.ToString());
             GateElem.SetAttribute("Threshold", Threshold.ToString("0.##"));

@@ -29,8 +29,7 @@ namespace WedgeSet.Tests
         [Fact]
         public void LinearWedgeSectionWritesTheAppliedVelocityAndTheSameKeysWithoutAWedge()
         {
-            var wedge = new LinearWedgeProperty(0, "L", 31, 55, 25, 42.72, 3.86, 20.32, null);
-            new Material(2400, 1200, 1.2) { m_VelocityType = EVelocityType.Transverse_Velocity }.CopyMaterial(wedge.m_Material);
+            var wedge = new LinearWedgeProperty(0, "L", 31, 55, 25, 42.72, 3.86, 20.32, new Material(2400, 1200, 1.2) { m_VelocityType = EVelocityType.Transverse_Velocity });
             var fitted = Lines(sw => wedge.SaveSXSDeviceIniFile(sw, true));
             var empty = Lines(sw => wedge.SaveSXSDeviceIniFile(sw, false));
 
@@ -46,13 +45,13 @@ namespace WedgeSet.Tests
         [Fact]
         public void LinearTRLWedgeSectionWritesTheSameKeysWithoutAWedge()
         {
-            var wedge = new LinearTRLWedgeProperty(0, "T", 31, 55, 25, 42.72, 12, 7.5, 3.86, 20.32, null);
+            var wedge = new LinearTRLWedgeProperty(0, "T", 31, 55, 25, 42.72, 12, 7.5, 3.86, 20.32, new Material(2337, 2337, 1.15));
             var fitted = Lines(sw => wedge.SaveSXSDeviceIniFile(sw, true));
             var empty = Lines(sw => wedge.SaveSXSDeviceIniFile(sw, false));
 
             Assert.Equal("[LinearTRLWedge]", fitted[0]);
             Assert.Contains("GapElemDis=7.5", fitted);
-            Assert.Contains("Velocity=2377", fitted);
+            Assert.Contains("Velocity=2337", fitted);
             Assert.Equal(Keys(fitted), Keys(empty));
             Assert.Contains("GapElemDis=0", empty);
         }
@@ -80,7 +79,7 @@ namespace WedgeSet.Tests
         }
 
         [Fact]
-        public void GatesAAndBAreShownAndCAndDShareTheirValues()
+        public void GatesAAndBAreShownAndCAndDShareTheirValuesAndJudgement()
         {
             var doc = new XmlDocument();
             var gates = doc.CreateElement("Gates");
@@ -89,6 +88,7 @@ namespace WedgeSet.Tests
             Assert.Equal(new[] { "Gate_1", "Gate_2", "Gate_3", "Gate_4" }, all.Select(g => g.Name));
             Assert.Equal(new[] { "True", "True", "False", "False" }, all.Select(g => g.GetAttribute("Visible")));
             Assert.Equal(new[] { "1", "3", "5.56", "5.56" }, all.Select(g => g.GetAttribute("Start")));
+            Assert.Equal(new[] { "0", "0", "1", "1" }, all.Select(g => g.GetAttribute("JudgementMode")));
             Assert.All(all, g => Assert.Equal("DopTime", g.GetAttribute("SyncMode")));
             Assert.All(all, g => Assert.Equal("30", g.GetAttribute("Threshold")));
         }

@@ -68,16 +68,19 @@ namespace WedgeSet.Tests
         [Fact]
         public void LinearArrayWedgePanel()
         {
-            var panel = new LinearArrayWedgeControl(new LinearWedgeProperty(0, "Host", 31, 55, 25, 42.72, 3.86, 20.32, null), true);
+            var panel = new LinearArrayWedgeControl(new LinearWedgeProperty(0, "Host", 31, 55, 25, 42.72, 3.86, 20.32, new Material(2000, 1000, 1.25)), true);
             using (Show(panel))
             {
                 var combo = Find<ComboBox>(panel, "comboBox_Wedge");
                 Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
+                var property = new LinearWedgeProperty();
+                panel.GetLinearWedgeProperty(ref property);
+                Assert.Equal(2000, property.m_Material.LVelocity);
+                Assert.Equal(1.25, property.m_Material.m_Density);
 
                 combo.SelectedIndex = 1;
                 Find<RadioButton>(panel, "radio_Material_Speed_TW").Checked = true;
                 Find<NumericUpDown>(panel, "numericUpDown_wedgeTW").Value = 1100;
-                var property = new LinearWedgeProperty();
                 panel.GetLinearWedgeProperty(ref property);
                 Assert.Equal(13, property.Length);
                 Assert.Equal(28, property.FirstElem_Loc_Y);
@@ -91,17 +94,20 @@ namespace WedgeSet.Tests
         }
 
         [Fact]
-        public void LinearTRLArrayWedgePanel()
+        public void LinearTRLArrayWedgePanelWithAnUnnamedHostWedge()
         {
-            var panel = new LinearTRLArrayWedgeControl(new LinearTRLWedgeProperty(0, "Host", 20, 30, 20, 25, 10, 3, 2, 15, null), true);
+            var panel = new LinearTRLArrayWedgeControl(new LinearTRLWedgeProperty(0, null, 20, 30, 20, 25, 10, 3, 2, 15, new Material(2000, 1000, 1.25)), true);
             using (Show(panel))
             {
                 var combo = Find<ComboBox>(panel, "comboBox_Wedge");
                 Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
+                var property = new LinearTRLWedgeProperty();
+                panel.GetLinearTRLWedgeProperty(ref property);
+                Assert.Equal(2000, property.m_Material.LVelocity);
+                Assert.Equal(1.25, property.m_Material.m_Density);
 
                 combo.SelectedIndex = 1;
                 Find<NumericUpDown>(panel, "numGapElemDis").Value = 6;
-                var property = new LinearTRLWedgeProperty();
                 panel.GetLinearTRLWedgeProperty(ref property);
                 Assert.Equal(0, property.RefAngle);
                 Assert.Equal(28, property.Height);
@@ -139,15 +145,17 @@ namespace WedgeSet.Tests
         [Fact]
         public void PlaneArrayWedgePanel()
         {
-            var panel = new PlaneArrayWedgeControl(new PlaneWedgeProperty("Host", 20, 30, new Material(2000, 1000, 1)), true);
+            var panel = new PlaneArrayWedgeControl(new PlaneWedgeProperty("Host", 20, 30, new Material(2000, 1000, 1) { m_VelocityType = EVelocityType.Transverse_Velocity }), true);
             using (Show(panel))
             {
                 var combo = Find<ComboBox>(panel, "comboBox_Wedge");
                 Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
+                var property = new PlaneWedgeProperty();
+                panel.GetWedgeProperty(ref property);
+                Assert.Equal(2000, property.m_Material.LVelocity);
 
                 combo.SelectedIndex = 1;
                 Find<NumericUpDown>(panel, "numericUpDown_Density").Value = 2;
-                var property = new PlaneWedgeProperty();
                 panel.GetWedgeProperty(ref property);
                 Assert.Equal(13, property.Length);
                 Assert.Equal(2377, property.m_Material.LVelocity);
@@ -191,15 +199,17 @@ namespace WedgeSet.Tests
         [Fact]
         public void PlaneTRLArrayWedgePanel()
         {
-            var panel = new PlaneTRLArrayWedgeControl(new PlaneTRLWedgeProperty(), true);
+            var panel = new PlaneTRLArrayWedgeControl(new PlaneTRLWedgeProperty("Host", 20, 30, new Material(2000, 1000, 1) { m_VelocityType = EVelocityType.Transverse_Velocity }), true);
             using (Show(panel))
             {
                 var combo = Find<ComboBox>(panel, "comboBox_Wedge");
                 Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
+                var property = new PlaneTRLWedgeProperty();
+                panel.GetWedgeProperty(ref property);
+                Assert.Equal(2000, property.m_Material.LVelocity);
 
                 combo.SelectedIndex = 1;
                 Find<TextBox>(panel, "textBox_Wedge_Name").Text = "Edited";
-                var property = new PlaneTRLWedgeProperty();
                 panel.GetWedgeProperty(ref property);
                 Assert.Equal("Edited", property.Name);
                 Assert.Equal(13, property.Length);

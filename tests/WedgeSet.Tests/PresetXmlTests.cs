@@ -39,9 +39,7 @@ namespace WedgeSet.Tests
         [Fact]
         public void LinearWedgeRoundTrip()
         {
-            var wedge = new LinearWedgeProperty(0, "L", 31, 55, 25, 42.72, 3.86, 20.32, null);
-            TransverseMaterial().CopyMaterial(wedge.m_Material);
-            var node = wedge.SaveParaToXMLNode(m_Doc);
+            var node = new LinearWedgeProperty(0, "L", 31, 55, 25, 42.72, 3.86, 20.32, TransverseMaterial()).SaveParaToXMLNode(m_Doc);
             var copy = new LinearWedgeProperty();
             copy.LoadParaFromXMLNode(node);
             Assert.Equal(node.OuterXml, copy.SaveParaToXMLNode(m_Doc).OuterXml);
@@ -50,9 +48,7 @@ namespace WedgeSet.Tests
         [Fact]
         public void LinearTRLWedgeRoundTrip()
         {
-            var wedge = new LinearTRLWedgeProperty(0, "T", 31, 55, 25, 42.72, 12, 7.5, 3.86, 20.32, null);
-            TransverseMaterial().CopyMaterial(wedge.m_Material);
-            var node = wedge.SaveParaToXMLNode(m_Doc);
+            var node = new LinearTRLWedgeProperty(0, "T", 31, 55, 25, 42.72, 12, 7.5, 3.86, 20.32, TransverseMaterial()).SaveParaToXMLNode(m_Doc);
             var copy = new LinearTRLWedgeProperty();
             copy.LoadParaFromXMLNode(node);
             Assert.Equal(node.OuterXml, copy.SaveParaToXMLNode(m_Doc).OuterXml);
