@@ -34,6 +34,15 @@ namespace WedgeSetExample
             }
             var form = new Form { Text = "WedgeSet", Width = 640, Height = 560 };
             form.Controls.Add(tabs);
+            // A panel loads when its tab is first shown: show each once, then the first.
+            form.Shown += (sender, e) =>
+            {
+                foreach (TabPage page in tabs.TabPages)
+                {
+                    tabs.SelectedTab = page;
+                }
+                tabs.SelectedIndex = 0;
+            };
             form.FormClosing += (sender, e) =>
             {
                 var doc = new XmlDocument();
