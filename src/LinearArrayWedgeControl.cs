@@ -45,9 +45,8 @@ namespace WedgeSet
                    this.radio_Material_Speed_TW.Enabled=numericUpDown_Wedge_FirstElement_Loc_Y.Enabled =checkBoxContractType.Checked;
         }
         /// <summary>
-        /// Needs at least one entry in m_PropertyList, because setting SelectedIndex to 0 on an
-        /// empty combo box throws. Setting the index raises SelectedIndexChanged, which loads entry
-        /// 0 into the controls.
+        /// Setting the index raises SelectedIndexChanged, which loads entry 0 into the controls.
+        /// With an empty m_PropertyList nothing is selected.
         /// </summary>
         void SetComboBoxWedgeName()
         {
@@ -57,7 +56,8 @@ namespace WedgeSet
             {
                 comboBox_Wedge.Items.Add(name);
             }
-            comboBox_Wedge.SelectedIndex = 0;
+            if (comboBox_Wedge.Items.Count > 0)
+                comboBox_Wedge.SelectedIndex = 0;
         }
         public StringCollection GetLinearWedgeNameList()
         {
@@ -223,8 +223,7 @@ namespace WedgeSet
                 return;
             }
             // Must run before the combo box is refilled so that the indices match the new list. A
-            // file whose root has no children leaves the list empty, and the refill then throws on
-            // SelectedIndex = 0.
+            // file whose root has no children leaves the list and the combo box empty.
             LoadPropertyFromXML(dlg.FileName);
             SetComboBoxWedgeName();
         }

@@ -74,7 +74,7 @@ namespace WedgeSet
 
         /// <summary>
         /// Setting SelectedIndex to 0 raises SelectedIndexChanged, which fills the fields from the
-        /// first list entry. An empty list makes this assignment throw ArgumentOutOfRangeException.
+        /// first list entry. An empty list leaves nothing selected.
         /// </summary>
         private void SetComboBoxWedgeName()
         {
@@ -84,7 +84,8 @@ namespace WedgeSet
             {
                 this.comboBox_Wedge.Items.Add(str);
             }
-            this.comboBox_Wedge.SelectedIndex = 0;
+            if (this.comboBox_Wedge.Items.Count > 0)
+                this.comboBox_Wedge.SelectedIndex = 0;
         }
 
         public StringCollection GetLinearWedgeNameList()

@@ -116,8 +116,8 @@ namespace WedgeSet
             comboBox_LinearElement.Items.Clear();
             foreach (var item in aName) comboBox_LinearElement.Items.Add(item);
 
-            // Needs at least one preset; with an empty list this index is out of range and throws.
-            comboBox_LinearElement.SelectedIndex = 0;
+            // With an empty list nothing is selected.
+            if (comboBox_LinearElement.Items.Count > 0) comboBox_LinearElement.SelectedIndex = 0;
         }
 
 

@@ -44,9 +44,10 @@ namespace WedgeSet
       comboBox_Wedge.Items.Clear();
       foreach (string myName in myWedgeNameList)
         comboBox_Wedge.Items.Add(myName);
-      // This throws ArgumentOutOfRangeException when the library is empty, for example when the
-      // file's WedgePara root has no children.
-      comboBox_Wedge.SelectedIndex = 0;
+      // An empty library, for example from a file whose WedgePara root has no children, leaves
+      // nothing selected.
+      if (comboBox_Wedge.Items.Count > 0)
+        comboBox_Wedge.SelectedIndex = 0;
     }
 
     /// <summary>

@@ -76,8 +76,11 @@ namespace WedgeSet
                 comboBox_LinearElement.Items.Add(name);
             }
             // Selecting index 0 raises SelectedIndexChanged and so fills the editors from the
-            // first preset; an empty list makes this assignment throw.
-            comboBox_LinearElement.SelectedIndex = 0;
+            // first preset; an empty list leaves nothing selected.
+            if (comboBox_LinearElement.Items.Count > 0)
+            {
+                comboBox_LinearElement.SelectedIndex = 0;
+            }
         }
         private StringCollection GetPropertyNameList()
         {

@@ -46,6 +46,13 @@ namespace WedgeSet.Tests
             return (T)myPanel.Controls.Find(myName, true).Single();
         }
 
+        public static string TempFile(string myExtension, string myText)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + myExtension);
+            System.IO.File.WriteAllText(path, myText);
+            return path;
+        }
+
         public static string[] Items(ComboBox myCombo)
         {
             return myCombo.Items.Cast<string>().ToArray();

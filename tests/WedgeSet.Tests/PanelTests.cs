@@ -87,6 +87,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(EVelocityType.Transverse_Velocity, property.m_Material.m_VelocityType);
                 Assert.Equal(1100, property.m_Material.GetApplyedVelocity());
 
+                string path = TempFile(".wed", "<WedgePara />");
+                ClickThroughFileDialog(panel, "btnImportWedge", path);
+                File.Delete(path);
+                Assert.Empty(Items(combo));
+
                 Find<CheckBox>(panel, "checkBoxContractType").Checked = false;
                 Assert.False(panel.m_ExistWedge);
                 Assert.False(combo.Enabled);
@@ -112,6 +117,13 @@ namespace WedgeSet.Tests
                 Assert.Equal(0, property.RefAngle);
                 Assert.Equal(28, property.Height);
                 Assert.Equal(6, property.GapElemDis);
+
+                // The designer leaves the button disabled; a host enables it.
+                Find<Button>(panel, "btnImportWedge").Enabled = true;
+                string path = TempFile(".wed", "<WedgePara />");
+                ClickThroughFileDialog(panel, "btnImportWedge", path);
+                File.Delete(path);
+                Assert.Empty(Items(combo));
             }
         }
 
@@ -139,6 +151,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(new[] { "Host", "2.25M4x4" }, Items(combo));
                 combo.SelectedIndex = 1;
                 Assert.Equal(7, panel.GenNewElementProperty().Freq);
+
+                path = TempFile(".pro", "<ProbePara />");
+                ClickThroughFileDialog(panel, "btnImport", path);
+                File.Delete(path);
+                Assert.Empty(Items(combo));
             }
         }
 
@@ -160,6 +177,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(13, property.Length);
                 Assert.Equal(2377, property.m_Material.LVelocity);
                 Assert.Equal(2, property.m_Material.m_Density);
+
+                string path = TempFile(".wed", "<WedgePara />");
+                ClickThroughFileDialog(panel, "btnImportWedge", path);
+                File.Delete(path);
+                Assert.Empty(Items(combo));
 
                 Find<CheckBox>(panel, "checkBoxContractType").Checked = false;
                 Assert.False(panel.m_ExistWedge);
@@ -193,6 +215,11 @@ namespace WedgeSet.Tests
                 ClickThroughFileDialog(panel, "btnImport", path);
                 File.Delete(path);
                 Assert.Equal(new[] { "5M8x8", "2.25M4x4" }, Items(combo));
+
+                path = TempFile(".pro", "<ProbePara />");
+                ClickThroughFileDialog(panel, "btnImport", path);
+                File.Delete(path);
+                Assert.Empty(Items(combo));
             }
         }
 
