@@ -111,10 +111,9 @@ namespace WedgeSet
             numericUpDown_Density.Value = (decimal)myProperty.m_Material.m_Density;
         }
         /// <summary>
-        /// The order matters. The list must be loaded before the combo box is filled, or
-        /// SelectedIndex = 0 throws. The checkbox is set before the caller's property, and the
-        /// caller's property is applied last so it overrides entry 0. Because index 0 is still
-        /// selected at that point, the caller's values are also copied into list entry 0.
+        /// The order matters. The list must be loaded before the combo box is filled. The checkbox
+        /// is set before the caller's property, and the caller's property is applied last so it
+        /// overrides entry 0. No entry is selected at that point, so the list keeps its values.
         /// </summary>
         private void LinearArrayWedgeControl_Load(object sender, EventArgs e)
         {
@@ -138,6 +137,7 @@ namespace WedgeSet
             LoadDefaultParaFromFile();
             SetComboBoxWedgeName();
             checkBoxContractType.Checked = m_ExistWedge;
+            comboBox_Wedge.SelectedIndex = -1;
             SetControlValue(this.m_Property);
         }
 

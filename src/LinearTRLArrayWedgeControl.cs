@@ -171,11 +171,12 @@ namespace WedgeSet
             this.labelWedgeType.Text = resManager.GetString("labelWedgeType");
             this.labelMaterialTW.Text = resManager.GetString("labelMaterialTW");
 
-            // The order matters: the list must be filled before the combo box is built from it,
-            // and the combo box must select entry 0 before SetControlValue. The fields then show
-            // m_Property, and their change handlers copy m_Property's values over list entry 0.
+            // The order matters: the list must be filled before the combo box is built from it.
+            // The fields then show m_Property; with no entry selected, the change handlers leave
+            // the list as it is.
             LoadDefaultParaFromFile();
             SetComboBoxWedgeName();
+            this.comboBox_Wedge.SelectedIndex = -1;
             SetControlValue(m_Property);
         }
 

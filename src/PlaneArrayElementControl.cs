@@ -84,6 +84,7 @@ namespace WedgeSet
         private void comboBox_LinearElement_SelectedIndexChanged(object sender, EventArgs e)
         {
             var iSelectedItem = comboBox_LinearElement.SelectedIndex;
+            if (iSelectedItem < 0) return;
             var aProperty = m_PropertyList[iSelectedItem];
             SetControlValue(aProperty);
         }
@@ -106,7 +107,8 @@ namespace WedgeSet
 
             LoadDefaultParaFromFile();
             LoadComboBox_PropertyItem();
-            // Preset 0 is still selected, so the edit handlers also copy these values into it.
+            // With no preset selected, the edit handlers leave the list as it is.
+            comboBox_LinearElement.SelectedIndex = -1;
             SetControlValue(m_PlaneElementProperty);
         }
 

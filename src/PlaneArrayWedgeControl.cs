@@ -109,16 +109,18 @@ namespace WedgeSet
       LoadDefaultParaFromFile();
       SetComboBoxWedgeName();
       checkBoxContractType.Checked = m_ExistWedge;
-      // The combo still points at index 0, so each ValueChanged fired here also writes this
-      // property's values into m_PropertyList[0].
+      // With no wedge selected, the ValueChanged handlers fired here leave the library as it is.
+      comboBox_Wedge.SelectedIndex = -1;
       SetControlValue(m_Property);
     }
 
     private void comboBox_Wedge_SelectedIndexChanged(object sender, EventArgs e)
     {
       int myIndex = comboBox_Wedge.SelectedIndex;
-      // No range check is done here. Items and m_PropertyList are filled from the same list, so
-      // the index is valid.
+      // SelectedIndex is -1 when nothing is selected. Otherwise Items and m_PropertyList are
+      // filled from the same list, so the index is valid.
+      if (myIndex < 0)
+        return;
       PlaneWedgeProperty myProperty = m_PropertyList[myIndex];
       SetControlValue(myProperty);
     }

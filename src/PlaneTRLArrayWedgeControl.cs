@@ -94,8 +94,8 @@ namespace WedgeSet
             // into the editors.
             this.SetComboBoxWedgeName();
             this.checkBoxContractType.Checked = m_ExistWedge;
-            // Preset 0 is still selected, so the value-changed handlers also copy these values
-            // into that list entry.
+            // With no preset selected, the value-changed handlers leave the list as it is.
+            comboBox_Wedge.SelectedIndex = -1;
             SetControlValue(m_Property);
         }
 

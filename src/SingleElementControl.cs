@@ -89,9 +89,9 @@ namespace WedgeSet
             LoadDefaultParaFromFile();
             LoadComboBox_PropertyItem();
             // This runs after the combo box has selected entry 0 and filled the controls, so the
-            // controls end up showing the property passed to the constructor. Each change this
-            // causes also fires its handler, which copies the value into the list entry at index
-            // 0.
+            // controls end up showing the property passed to the constructor. With no entry
+            // selected, the change handlers leave the list as it is.
+            comboBox_Property.SelectedIndex = -1;
             SetControlValue(m_SingleElementProperty);
         }
 
@@ -247,6 +247,9 @@ namespace WedgeSet
 
         private void checkBox_Focus_CheckedChanged(object sender, EventArgs e)
         {
+            // The focus depth can be edited only while focus is checked. Its stored value is kept
+            // either way.
+            numericUpDown_FocusDepth.Enabled = checkBoxFocus.Checked;
             int index = comboBox_Property.SelectedIndex;
             if (index < 0)
             {
@@ -255,9 +258,6 @@ namespace WedgeSet
             SingleElementProperty property = m_PropertyList[index];
             property.IsFocus = Convert.ToBoolean(checkBoxFocus.Checked);
             m_PropertyList[index] = property;
-            // The focus depth can be edited only while focus is checked. Its stored value is kept
-            // either way.
-            numericUpDown_FocusDepth.Enabled = checkBoxFocus.Checked;
         }
 
         private void numericUpDown_FocusDepth_ValueChanged(object sender, EventArgs e)

@@ -124,11 +124,11 @@ namespace WedgeSet
 
             // The order here matters. Presets load first, then the combo fill selects index 0 and
             // shows that preset, and the wedge passed in is shown last so it is what the user
-            // sees. Each value set in SetControlValue also fires its ValueChanged handler, so the
-            // passed-in values are written into preset 0 of the list as well.
+            // sees. With no preset selected, the ValueChanged handlers leave the list as it is.
             LoadDefaultParaFromFile();
             SetComboBoxWedgeName();
             checkBoxContractType.Checked = m_ExistWedge;
+            comboBox_Wedge.SelectedIndex = -1;
             SetControlValue(m_Property);
         }
 

@@ -83,14 +83,15 @@ namespace WedgeSet
 
         /// <summary>
         /// Order matters. The defaults fill the list, the combo box then selects entry 0, and last
-        /// the constructor values are pushed into the controls. Because of the handlers, those
-        /// values also overwrite list entry 0.
+        /// the constructor values are pushed into the controls. With no entry selected then, the
+        /// handlers leave the list as it is.
         /// </summary>
         private void LinearArrayElementControl_Load(object sender, EventArgs e)
         {
             UpdateLanguage();
             LoadDefaultParaFromFile();
             LoadComboBox_PropertyItem();
+            comboBox_LinearElement.SelectedIndex = -1;
             SetControlValue(m_RectangleSoftElementProperty);
         }
 

@@ -23,9 +23,6 @@ namespace WedgeSet.Tests
                 Assert.Equal(new[] { "CUT-5-10", "CUT-5-50", "CUT-2-20" }, Items(combo));
                 Assert.Equal("Host", panel.GenProperty().Name);
 
-                combo.SelectedIndex = 1;
-                Assert.Equal(50, panel.GenProperty().Diameter);
-
                 Find<CheckBox>(panel, "checkBoxFocus").Checked = true;
                 var focusDepth = Find<NumericUpDown>(panel, "numericUpDown_FocusDepth");
                 Assert.True(focusDepth.Enabled);
@@ -33,17 +30,26 @@ namespace WedgeSet.Tests
                 var property = panel.GenProperty();
                 Assert.True(property.IsFocus);
                 Assert.Equal(45, property.FocusDepth);
+
+                combo.SelectedIndex = 1;
+                Assert.Equal(50, panel.GenProperty().Diameter);
+
+                // The host's probe did not overwrite the first preset.
+                combo.SelectedIndex = 0;
+                Assert.Equal("CUT-5-10", panel.GenProperty().Name);
+                Assert.Equal(10, panel.GenProperty().Diameter);
             }
         }
 
         [Fact]
         public void SingleWedgePanel()
         {
-            var panel = new SingleWedgeControl(new SingleWedgeProperty(), true);
+            var panel = new SingleWedgeControl(new SingleWedgeProperty("Host", 30, 20, 15, 5, 1, 0, new Material(2000, 1000, 1.2)), true);
             using (Show(panel))
             {
                 var combo = Find<ComboBox>(panel, "comboBox_Wedge");
                 Assert.Equal(new[] { "SA-N45S 5L", "SA-N0L 5L" }, Items(combo));
+                Assert.Equal(30, panel.GenProperty().WedgeAngle);
 
                 combo.SelectedIndex = 1;
                 Assert.Equal(0, panel.GenProperty().WedgeAngle);
@@ -51,6 +57,11 @@ namespace WedgeSet.Tests
 
                 Find<NumericUpDown>(panel, "numericUpDown_wedgeTW").Value = 1200;
                 Assert.Equal(1200, panel.GenProperty().m_Material.TVelocity);
+
+                combo.SelectedIndex = 0;
+                Assert.Equal("SA-N45S 5L", panel.GenProperty().Name);
+                Assert.Equal(19, panel.GenProperty().WedgeAngle);
+                Assert.Equal(2377, panel.GenProperty().m_Material.LVelocity);
 
                 var wedgeFitted = Find<CheckBox>(panel, "checkBoxContractType");
                 wedgeFitted.Checked = false;
@@ -86,6 +97,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(28, property.FirstElem_Loc_Y);
                 Assert.Equal(EVelocityType.Transverse_Velocity, property.m_Material.m_VelocityType);
                 Assert.Equal(1100, property.m_Material.GetApplyedVelocity());
+
+                combo.SelectedIndex = 0;
+                panel.GetLinearWedgeProperty(ref property);
+                Assert.Equal("SB57-N45S 5L64", property.Name);
+                Assert.Equal(2337, property.m_Material.LVelocity);
 
                 string path = TempFile(".wed", "<WedgePara />");
                 ClickThroughFileDialog(panel, "btnImportWedge", path);
@@ -148,7 +164,7 @@ namespace WedgeSet.Tests
                 combo.Items.Clear();
                 ClickThroughFileDialog(panel, "btnImport", path);
                 File.Delete(path);
-                Assert.Equal(new[] { "Host", "2.25M4x4" }, Items(combo));
+                Assert.Equal(new[] { "5M8x8", "2.25M4x4" }, Items(combo));
                 combo.SelectedIndex = 1;
                 Assert.Equal(7, panel.GenNewElementProperty().Freq);
 
@@ -177,6 +193,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(13, property.Length);
                 Assert.Equal(2377, property.m_Material.LVelocity);
                 Assert.Equal(2, property.m_Material.m_Density);
+
+                combo.SelectedIndex = 0;
+                panel.GetWedgeProperty(ref property);
+                Assert.Equal(55, property.Length);
+                Assert.Equal(2337, property.m_Material.LVelocity);
 
                 string path = TempFile(".wed", "<WedgePara />");
                 ClickThroughFileDialog(panel, "btnImportWedge", path);
@@ -242,6 +263,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(13, property.Length);
                 Assert.Equal(1.5, property.m_Material.m_Density);
 
+                combo.SelectedIndex = 0;
+                panel.GetWedgeProperty(ref property);
+                Assert.Equal(55, property.Length);
+                Assert.Equal(2337, property.m_Material.LVelocity);
+
                 Find<CheckBox>(panel, "checkBoxContractType").Checked = false;
                 Assert.False(panel.m_ExistWedge);
             }
@@ -250,11 +276,12 @@ namespace WedgeSet.Tests
         [Fact]
         public void SoftLinearPAElementPanel()
         {
-            var panel = new SoftLinearPAElementControl(new RectangleSoftElement().m_Property);
+            var panel = new SoftLinearPAElementControl(new RectangleSoftElementProperty("Host", 5, 16, 10, 0.5, 0.1, 40, 8));
             using (Show(panel))
             {
                 var combo = Find<ComboBox>(panel, "comboBox_LinearElement");
                 Assert.Equal(new[] { "5L64A2", "5L32A1" }, Items(combo));
+                Assert.Equal(8, panel.GenNewElementProperty().m_StartID);
 
                 combo.SelectedIndex = 1;
                 Find<NumericUpDown>(panel, "numericUpDown_Probe_Width").Value = 0.6m;
@@ -262,6 +289,9 @@ namespace WedgeSet.Tests
                 Assert.Equal(32, property.Number);
                 Assert.Equal(30, property.m_Radius);
                 Assert.Equal(0.6, property.Width);
+
+                combo.SelectedIndex = 0;
+                Assert.Equal(128, panel.GenNewElementProperty().Number);
             }
         }
 
