@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
@@ -133,7 +134,7 @@ namespace WedgeSet
             this.labelWedgeType.Text = resourceManager.GetString("labelWedgeType");
             this.labelWedgeWidth.Text = resourceManager.GetString("labelWedgeWidth");
             this.labelMaterialTW.Text = resourceManager.GetString("labelMaterialTW");
-            // Throws if the default file is missing or is not well-formed XML.
+            // A missing or malformed default file is reported and leaves the list empty.
             LoadDefaultParaFromFile();
             SetComboBoxWedgeName();
             checkBoxContractType.Checked = m_ExistWedge;
@@ -172,7 +173,16 @@ namespace WedgeSet
             XmlDocument myXmlDoc = new XmlDocument();
             // With no resolver, external DTDs and entities referenced by the file are not fetched.
             myXmlDoc.XmlResolver = null;
-            myXmlDoc.Load(filename);
+            try
+            {
+                myXmlDoc.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
             XmlNode paraNode = myXmlDoc.SelectSingleNode("WedgePara");
             if (paraNode == null) return;
             // The list is cleared only after the root has been found, so a file without a root

@@ -7,6 +7,7 @@ namespace WedgeSet
     using System.Collections.Specialized;
     using System.ComponentModel;
     using System.Drawing;
+    using System.IO;
     using System.Resources;
     using System.Windows.Forms;
     using System.Xml;                   // 导入命名空间
@@ -210,10 +211,17 @@ namespace WedgeSet
         // 解析XML文件加载楔块参数
         private void LoadPropertyFromXML(string filename)
         {
-            // Load throws if the file is missing or is not well-formed XML; nothing here catches
-            // it.
             XmlDocument myDoc = new XmlDocument();
-            myDoc.Load(filename);
+            try
+            {
+                myDoc.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
             XmlNode workpieceParent = myDoc.SelectSingleNode("WedgePara");
             // With no WedgePara root, the method returns before clearing, so the current list and
             // combo box stay as they were.

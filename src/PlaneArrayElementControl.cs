@@ -177,13 +177,21 @@ namespace WedgeSet
         }
 
         /// <summary>
-        /// A file without a ProbePara root leaves the current list as it is. A missing or malformed
-        /// file throws from Load.
+        /// A file without a ProbePara root leaves the current list as it is.
         /// </summary>
         private void LoadPropertyFromXML(string filename)
         {
             var aDoc = new XmlDocument();
-            aDoc.Load(filename);
+            try
+            {
+                aDoc.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
             var aProbeParasNode = aDoc.SelectSingleNode("ProbePara");
             if (aProbeParasNode == null) return;
             // A file that does have the root replaces every existing preset.

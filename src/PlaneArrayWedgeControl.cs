@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.IO;
 using System.Xml;
 using System.Windows.Forms;
 
@@ -139,8 +140,16 @@ namespace WedgeSet
     private void LoadPropertyFromXML(string filename)
     {
       XmlDocument doc = new XmlDocument();
-      // Load throws if the file is missing or is not well-formed XML, and nothing here catches it.
-      doc.Load(filename);
+      try
+      {
+        doc.Load(filename);
+      }
+      catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+      {
+        // A missing, locked or malformed file is reported and leaves the list as it is.
+        MessageBox.Show(ex.Message, filename);
+        return;
+      }
       XmlNode xmlPara = doc.SelectSingleNode("WedgePara");
       // A file without a WedgePara root leaves the current library untouched. The list is cleared
       // only after the root is found.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -136,7 +137,16 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             XmlDocument document = new XmlDocument();
-            document.Load(filename);
+            try
+            {
+                document.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
             XmlNode root = document.SelectSingleNode("ProbePara");
             // A file without a ProbePara root leaves the current preset list untouched.
             if (root == null) return;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -116,7 +117,7 @@ namespace WedgeSet
         private void LoadDefaultParaFromFile()
         {
             // The default file sits in the Data folder next to the executable. If it is missing,
-            // the load throws while the control is loading.
+            // that is reported while the control is loading.
             string filename = AppDomain.CurrentDomain.BaseDirectory + "Data\\DefaultLinWedge.wed";
             LoadPropertyFromXML(filename);
         }
@@ -126,10 +127,18 @@ namespace WedgeSet
             XmlDocument doc = new XmlDocument();
             // With no resolver, external DTDs and entities named in the file are not fetched.
             doc.XmlResolver = null;
-            doc.Load(filename);
+            try
+            {
+                doc.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
             XmlNode root = doc.SelectSingleNode("WedgePara");
-            // A file without a WedgePara root leaves the current list unchanged. A file that is
-            // missing or malformed throws from Load.
+            // A file without a WedgePara root leaves the current list unchanged.
             if (null == root) return;
             // Each import replaces the whole list rather than adding to it.
             m_PropertyList.Clear();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
@@ -178,11 +179,18 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             XmlDocument myxmldoc = new XmlDocument();
-            myxmldoc.Load(filename);
+            try
+            {
+                myxmldoc.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
             XmlNode rootnode = myxmldoc.SelectSingleNode("UTProbePara");
             // A file without a UTProbePara root leaves the current list untouched.
-            // XmlDocument.Load has already thrown if the file is missing or is not well-formed
-            // XML.
             if (rootnode== null)
             {
                 return;
@@ -201,7 +209,7 @@ namespace WedgeSet
         private void LoadDefaultParaFromFile()
         {
             // The path is relative to the application folder, not the working directory. The same
-            // loader is used, so a missing default file makes the Load handler throw.
+            // loader is used, so a missing default file is reported while the control loads.
             string filename = AppDomain.CurrentDomain.BaseDirectory +@"Data\DefaultUTProbe.pr1";
             LoadPropertyFromXML(filename);
         }

@@ -152,9 +152,8 @@ namespace WedgeSet
 
         private void LoadDefaultParaFromFile()
         {
-            // The path is relative to the application directory. XmlDocument.Load throws if the
-            // file is missing or malformed, and nothing here catches it, so the exception leaves
-            // the Load handler.
+            // The path is relative to the application directory. A missing or malformed file is
+            // reported by LoadPropertyFromXML.
             string filename = AppDomain.CurrentDomain.BaseDirectory + "Data\\DeSingleWed.we1";
             LoadPropertyFromXML(filename);
         }
@@ -163,7 +162,16 @@ namespace WedgeSet
             var doc = new System.Xml.XmlDocument();
             // With no resolver, DTDs and external entities in the file are not fetched.
             doc.XmlResolver = null;
-            doc.Load(filename);
+            try
+            {
+                doc.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
             // The root element must be named WedgePara, the same name SavePropertyToFile writes.
             // If it is not found, the current presets stay untouched.
             XmlNode Node = doc.SelectSingleNode("WedgePara");

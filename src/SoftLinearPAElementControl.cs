@@ -195,9 +195,16 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             var xmlDoc = new XmlDocument();
-            // XmlDocument.Load throws when the file is missing or is not well-formed XML. Nothing
-            // here catches that.
-            xmlDoc.Load(filename);
+            try
+            {
+                xmlDoc.Load(filename);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
+            {
+                // A missing, locked or malformed file is reported and leaves the list as it is.
+                MessageBox.Show(ex.Message, filename);
+                return;
+            }
 
             XmlNode xmlRoot = xmlDoc.SelectSingleNode("ProbePara");
             // Without a ProbePara root, the current list is kept unchanged.

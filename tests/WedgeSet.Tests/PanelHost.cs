@@ -59,29 +59,45 @@ namespace WedgeSet.Tests
         }
 
         /// <summary>
-        /// Clicks the button; the file dialog it opens is answered with the given path.
+        /// Clicks the button; the file dialog it opens is answered with the given path. Returns
+        /// the number of message boxes shown after it, each closed.
         /// </summary>
-        public static void ClickThroughFileDialog(Control myPanel, string myButton, string myPath)
+        public static int ClickThroughFileDialog(Control myPanel, string myButton, string myPath)
         {
             var owner = myPanel.FindForm();
+            Form fileDialog = null;
+            int messages = 0;
             var timer = new Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != owner);
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != owner && f != fileDialog && f.Visible);
                 if (dialog == null)
                 {
                     return;
                 }
-                timer.Stop();
+                if (fileDialog != null)
+                {
+                    messages++;
+                    dialog.Close();
+                    return;
+                }
+                fileDialog = dialog;
                 dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = myPath;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
             };
             timer.Start();
             s_LastError = null;
-            Find<Button>(myPanel, myButton).PerformClick();
-            timer.Dispose();
+            try
+            {
+                Find<Button>(myPanel, myButton).PerformClick();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             Application.DoEvents();
             Assert.Null(s_LastError);
+            return messages;
         }
     }
 }

@@ -63,6 +63,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(19, panel.GenProperty().WedgeAngle);
                 Assert.Equal(2377, panel.GenProperty().m_Material.LVelocity);
 
+                string path = TempFile(".we1", "not xml");
+                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
+                File.Delete(path);
+                Assert.Equal(new[] { "SA-N45S 5L", "SA-N0L 5L" }, Items(combo));
+
                 var wedgeFitted = Find<CheckBox>(panel, "checkBoxContractType");
                 wedgeFitted.Checked = false;
                 Assert.False(panel.IsExistWedge());
@@ -103,7 +108,10 @@ namespace WedgeSet.Tests
                 Assert.Equal("SB57-N45S 5L64", property.Name);
                 Assert.Equal(2337, property.m_Material.LVelocity);
 
-                string path = TempFile(".wed", "<WedgePara />");
+                string path = TempFile(".wed", "not xml");
+                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
+                Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
+                File.WriteAllText(path, "<WedgePara />");
                 ClickThroughFileDialog(panel, "btnImportWedge", path);
                 File.Delete(path);
                 Assert.Empty(Items(combo));
@@ -199,7 +207,10 @@ namespace WedgeSet.Tests
                 Assert.Equal(55, property.Length);
                 Assert.Equal(2337, property.m_Material.LVelocity);
 
-                string path = TempFile(".wed", "<WedgePara />");
+                string path = TempFile(".wed", "not xml");
+                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
+                Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
+                File.WriteAllText(path, "<WedgePara />");
                 ClickThroughFileDialog(panel, "btnImportWedge", path);
                 File.Delete(path);
                 Assert.Empty(Items(combo));
@@ -268,6 +279,11 @@ namespace WedgeSet.Tests
                 Assert.Equal(55, property.Length);
                 Assert.Equal(2337, property.m_Material.LVelocity);
 
+                string path = TempFile(".wed", "not xml");
+                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
+                File.Delete(path);
+                Assert.Equal(new[] { "SB57-N45S 5L64", "Edited" }, Items(combo));
+
                 Find<CheckBox>(panel, "checkBoxContractType").Checked = false;
                 Assert.False(panel.m_ExistWedge);
             }
@@ -296,14 +312,17 @@ namespace WedgeSet.Tests
         }
 
         [Fact]
-        public void ImportOfAFileWithAnotherRootKeepsThePresets()
+        public void ImportOfAFileWithAnotherRootOrNoXmlKeepsThePresets()
         {
             var panel = new SoftLinearPAElementControl(new RectangleSoftElement().m_Property);
             using (Show(panel))
             {
-                string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pro");
-                File.WriteAllText(path, "<WedgePara><RectangleSoftElementProperty Name=\"Other\" /></WedgePara>");
-                ClickThroughFileDialog(panel, "btnImport", path);
+                string path = TempFile(".pro", "<WedgePara><RectangleSoftElementProperty Name=\"Other\" /></WedgePara>");
+                Assert.Equal(0, ClickThroughFileDialog(panel, "btnImport", path));
+                Assert.Equal(new[] { "5L64A2", "5L32A1" }, Items(Find<ComboBox>(panel, "comboBox_LinearElement")));
+
+                File.WriteAllText(path, "<ProbePara>");
+                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImport", path));
                 File.Delete(path);
                 Assert.Equal(new[] { "5L64A2", "5L32A1" }, Items(Find<ComboBox>(panel, "comboBox_LinearElement")));
             }
