@@ -164,8 +164,8 @@ namespace WedgeSet
             LoadPropertyFromXML(xmlname);
         }
         /// <summary>
-        /// Replaces the whole list with the children of the WedgePara root. Every child node,
-        /// whatever its node type, becomes one entry. If the root is missing, the method returns
+        /// Replaces the whole list with the children of the WedgePara root. Every child element
+        /// becomes one entry. If the root is missing, the method returns
         /// without touching the existing list.
         /// </summary>
         private void LoadPropertyFromXML(string filename)
@@ -188,7 +188,7 @@ namespace WedgeSet
             // The list is cleared only after the root has been found, so a file without a root
             // leaves the old entries in place.
             this.m_PropertyList.Clear();
-            foreach (XmlNode node in paraNode.ChildNodes)
+            foreach (XmlNode node in paraNode.SelectNodes("*"))
             {
                 LinearWedgeProperty prop = new LinearWedgeProperty();
                 prop.LoadParaFromXMLNode(node);

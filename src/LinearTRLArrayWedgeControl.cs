@@ -230,10 +230,10 @@ namespace WedgeSet
                 return;
             }
 
-            // Every child node becomes an entry, including comments or text nodes if the file has
-            // them. A root with no children leaves the list empty.
+            // Every child element becomes an entry; comments are skipped. A root with no children
+            // leaves the list empty.
             this.m_PropertyList.Clear();
-            foreach (XmlNode Child in workpieceParent.ChildNodes)
+            foreach (XmlNode Child in workpieceParent.SelectNodes("*"))
             {
                 LinearTRLWedgeProperty myProperty = new LinearTRLWedgeProperty();
                 myProperty.LoadParaFromXMLNode(Child);

@@ -197,8 +197,8 @@ namespace WedgeSet
             // A file that does have the root replaces every existing preset.
             m_PropertyList.Clear();
 
-            // Every child node becomes a preset, in file order.
-            foreach (XmlNode node in aProbeParasNode.ChildNodes)
+            // Every child element becomes a preset, in file order.
+            foreach (XmlNode node in aProbeParasNode.SelectNodes("*"))
             {
                 var aProperty = new PlaneElementProperty();
                 aProperty.LoadParaFromXMLNode(node);

@@ -159,9 +159,9 @@ namespace WedgeSet
       }
 
       m_PropertyList.Clear();
-      // Each child of the root becomes one wedge, kept in file order. The combo indices rely on
+      // Each child element of the root becomes one wedge, kept in file order. The combo indices rely on
       // this order.
-      foreach (XmlNode node in xmlPara.ChildNodes)
+      foreach (XmlNode node in xmlPara.SelectNodes("*"))
       {
         PlaneWedgeProperty myProperty = new PlaneWedgeProperty();
         myProperty.LoadParaFromXMLNode(node);

@@ -153,9 +153,9 @@ namespace WedgeSet
             // The list is cleared only after the root is found, so a valid file replaces all
             // presets rather than appending.
             m_PropertyList.Clear();
-            // Each child node becomes one preset in document order; this matches the order
+            // Each child element becomes one preset in document order; this matches the order
             // SavePropertyToFile writes them.
-            foreach (XmlNode node in root.ChildNodes)
+            foreach (XmlNode node in root.SelectNodes("*"))
             {
                 PlaneTRLElementProperty myProperty = new PlaneTRLElementProperty();
                 myProperty.LoadParaFromXMLNode(node);

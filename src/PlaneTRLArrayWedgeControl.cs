@@ -142,9 +142,9 @@ namespace WedgeSet
             if (null == root) return;
             // Each import replaces the whole list rather than adding to it.
             m_PropertyList.Clear();
-            // Every child node becomes a preset, in file order, and that order sets the combo box
+            // Every child element becomes a preset, in file order, and that order sets the combo box
             // indices.
-            foreach (XmlNode childNode in root.ChildNodes)
+            foreach (XmlNode childNode in root.SelectNodes("*"))
             {
                 var property = new PlaneTRLWedgeProperty();
                 property.LoadParaFromXMLNode(childNode);

@@ -196,9 +196,9 @@ namespace WedgeSet
                 return;
             }
             // The list is cleared only after the root has been found, so an import replaces the
-            // presets instead of adding to them. Child nodes of every kind are read as presets.
+            // presets instead of adding to them. Each child element is read as a preset.
             m_PropertyList.Clear();
-            foreach (XmlNode node in rootnode.ChildNodes)
+            foreach (XmlNode node in rootnode.SelectNodes("*"))
             {
                 SingleElementProperty sep = new SingleElementProperty();
                 sep.LoadParaFromXMLNode(node);

@@ -213,10 +213,10 @@ namespace WedgeSet
                 return;
             }
 
-            // The list is cleared only after the root is found, and then each child node becomes
-            // one entry.
+            // The list is cleared only after the root is found, and then each child element
+            // becomes one entry.
             m_PropertyList.Clear();
-            foreach (XmlNode xmlNode in xmlRoot.ChildNodes)
+            foreach (XmlNode xmlNode in xmlRoot.SelectNodes("*"))
             {
                 RectangleSoftElementProperty myRectangleSoftElement = new RectangleSoftElementProperty();
                 myRectangleSoftElement.LoadParaFromXMLNode(xmlNode);
