@@ -330,6 +330,19 @@ namespace WedgeSet
             m_PropertyList[index] = myProperty;
         }
 
+        private void numStartID_ValueChanged(object sender, EventArgs e)
+        {
+            int index = comboBox_LinearElement.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
+
+            RectangleSoftElementProperty myProperty = m_PropertyList[index];
+            myProperty.m_StartID = Convert.ToInt32(numStartID.Value);
+            m_PropertyList[index] = myProperty;
+        }
+
         /// <summary>
         /// 清理所有正在使用的资源。
         /// </summary>
@@ -421,6 +434,7 @@ namespace WedgeSet
             numStartID.Name = "numStartID";
             numStartID.Size = new Size(114, 27);
             numStartID.TabIndex = 19;
+            numStartID.ValueChanged += numStartID_ValueChanged;
             // 
             // labelStartID
             // 

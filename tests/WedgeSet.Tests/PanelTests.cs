@@ -301,13 +301,17 @@ namespace WedgeSet.Tests
 
                 combo.SelectedIndex = 1;
                 Find<NumericUpDown>(panel, "numericUpDown_Probe_Width").Value = 0.6m;
+                Find<NumericUpDown>(panel, "numStartID").Value = 64;
+
+                combo.SelectedIndex = 0;
+                Assert.Equal(128, panel.GenNewElementProperty().Number);
+
+                combo.SelectedIndex = 1;
                 var property = panel.GenNewElementProperty();
                 Assert.Equal(32, property.Number);
                 Assert.Equal(30, property.m_Radius);
                 Assert.Equal(0.6, property.Width);
-
-                combo.SelectedIndex = 0;
-                Assert.Equal(128, panel.GenNewElementProperty().Number);
+                Assert.Equal(64, property.m_StartID);
             }
         }
 
