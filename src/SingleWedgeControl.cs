@@ -26,7 +26,7 @@ namespace WedgeSet
         {
             // One chained assignment makes m_ExistWedge and the enabled state of every wedge input
             // follow the checkbox, so unchecking disables them all together.
-            m_ExistWedge = comboBox_Wedge.Enabled = numericUpDown_Wedge_Angle.Enabled = textBox_Wedge_Name.Enabled = numericUpDown_Wedge_Length.Enabled = numericUpDown_Wedge_Width.Enabled = numericUpDown_Wedge_FrontHeight.Enabled = numericUpDown_Wedge_BackHeight.Enabled = numericUpDown_Density.Enabled = numericUpDown_wedgeLW.Enabled = numericUpDown_Wedge_Insert.Enabled = checkBoxContractType.Checked;
+            m_ExistWedge = comboBox_Wedge.Enabled = numericUpDown_Wedge_Angle.Enabled = textBox_Wedge_Name.Enabled = numericUpDown_Wedge_Length.Enabled = numericUpDown_Wedge_Width.Enabled = numericUpDown_Wedge_FrontHeight.Enabled = numericUpDown_Wedge_BackHeight.Enabled = numericUpDown_Density.Enabled = numericUpDown_wedgeLW.Enabled = numericUpDown_wedgeTW.Enabled = radio_Material_Speed_LW.Enabled = radio_Material_Speed_TW.Enabled = numericUpDown_Wedge_Insert.Enabled = checkBoxContractType.Checked;
         }
         /// <summary>
         /// Locks the checkbox in the checked state. Assigning Checked raises CheckedChanged, so the
