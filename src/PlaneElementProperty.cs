@@ -156,7 +156,7 @@ namespace WedgeSet
         public void LoadParaFromXMLNode( XmlNode node )
         {
             // Attributes not named here are ignored, and one that is absent leaves the current
-            // value unchanged; the element lists are not rebuilt.
+            // value unchanged.
             foreach ( XmlAttribute attribute in node.Attributes ) {
                 if ( "Name" == attribute.Name ) {
                     Name = attribute.Value;
@@ -171,6 +171,8 @@ namespace WedgeSet
                     Gap = Convert.ToDouble( attribute.Value );
                 }
             }
+            // The element lists are rebuilt for the loaded grid, as the constructor builds them.
+            this = new PlaneElementProperty( Name, Freq, SideNumber, Length, Gap );
         }
 
         /// <summary>

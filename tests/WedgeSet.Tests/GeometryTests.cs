@@ -74,7 +74,7 @@ namespace WedgeSet.Tests
         }
 
         [Fact]
-        public void FlexibleElementReadFromAFileTakesDelayMarksOnItsOwnElements()
+        public void ElementsReadFromAFileTakeDelayMarksOnTheirOwnElements()
         {
             var doc = new XmlDocument();
             var soft = new RectangleSoftElementProperty("S", 5, 4, 10, 0.5, 0.1, 40, 0);
@@ -83,6 +83,12 @@ namespace WedgeSet.Tests
             Assert.Equal(6, soft.m_HeightList.Count);
             soft.SetDelayValue(3, 4, new List<double> { 0.0001 }, new List<double> { 0.0002, 0.0003 });
             AssertHeights(new List<double> { 5, 5, 5, 2, 3, 4 }, soft.m_HeightList);
+
+            var plane = new PlaneElementProperty();
+            plane.LoadParaFromXMLNode(new PlaneElementProperty("P", 5, 3, 1, 0.5).SaveParaToXMLNode(doc));
+            Assert.Equal(new PointF(1.5f, 1.5f), plane.m_ElemLocList[8]);
+            plane.SetDelayValue(6, 7, new List<double> { 0.0001 }, new List<double> { 0.0002, 0.0003 });
+            AssertHeights(new List<double> { 5, 5, 5, 5, 5, 5, 2, 3, 4 }, plane.m_HeightList);
         }
 
         static void AssertHeights(List<double> myExpected, List<double> myActual)
