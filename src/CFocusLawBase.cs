@@ -145,10 +145,10 @@ namespace WedgeSet
 
         public static bool GetMediaRadValue(double Media1Velocity, double Media1Angle, double Media2Velocity, out double Media2Angle)
         {
-            // Snell's law: sin(a2) = sin(a1) * v2 / v1. A factor above 1 means no refracted wave,
-            // so false is returned with an angle of 0.
+            // Snell's law: sin(a2) = sin(a1) * v2 / v1. A factor beyond -1..1 means no refracted
+            // wave, so false is returned with an angle of 0.
             double factor = Math.Sin(Media1Angle) * Media2Velocity / Media1Velocity;
-            if (factor > 1)
+            if (Math.Abs(factor) > 1)
             {
                 Media2Angle = 0;
                 return false;
