@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using ConstantsDll;
@@ -73,17 +74,17 @@ namespace WedgeSet
                 if ("Name" == xatt.Name)
                     Name = xatt.Value;
                 if ("RefAngle" == xatt.Name)
-                    RefAngle = Convert.ToDouble(xatt.Value);
+                    RefAngle = Convert.ToDouble(xatt.Value, CultureInfo.InvariantCulture);
                 if ("Length" == xatt.Name)
-                    Length = Convert.ToDouble(xatt.Value);
+                    Length = Convert.ToDouble(xatt.Value, CultureInfo.InvariantCulture);
                 if ("Width" == xatt.Name)
-                    Width = Convert.ToDouble(xatt.Value);
+                    Width = Convert.ToDouble(xatt.Value, CultureInfo.InvariantCulture);
                 if ("Height" == xatt.Name)
-                    Height = Convert.ToDouble(xatt.Value);
+                    Height = Convert.ToDouble(xatt.Value, CultureInfo.InvariantCulture);
                 if ("FirstElem_Loc_X" == xatt.Name)
-                    FirstElem_Loc_X = Convert.ToDouble(xatt.Value);
+                    FirstElem_Loc_X = Convert.ToDouble(xatt.Value, CultureInfo.InvariantCulture);
                 if ("FirstElem_Loc_Y" == xatt.Name)
-                    FirstElem_Loc_Y = Convert.ToDouble(xatt.Value);
+                    FirstElem_Loc_Y = Convert.ToDouble(xatt.Value, CultureInfo.InvariantCulture);
             }
 
             XmlNodeList childNodeList = node.ChildNodes;
@@ -102,12 +103,12 @@ namespace WedgeSet
             XmlElement element = myXmlDoc.CreateElement("LinearWedgeProperty");
 
             element.SetAttribute("Name", m_Name);
-            element.SetAttribute("RefAngle", RefAngle.ToString());
-            element.SetAttribute("Length", Length.ToString());
-            element.SetAttribute("Width", Width.ToString());
-            element.SetAttribute("Height", Height.ToString());
-            element.SetAttribute("FirstElem_Loc_X", FirstElem_Loc_X.ToString());
-            element.SetAttribute("FirstElem_Loc_Y", FirstElem_Loc_Y.ToString());
+            element.SetAttribute("RefAngle", RefAngle.ToString(CultureInfo.InvariantCulture));
+            element.SetAttribute("Length", Length.ToString(CultureInfo.InvariantCulture));
+            element.SetAttribute("Width", Width.ToString(CultureInfo.InvariantCulture));
+            element.SetAttribute("Height", Height.ToString(CultureInfo.InvariantCulture));
+            element.SetAttribute("FirstElem_Loc_X", FirstElem_Loc_X.ToString(CultureInfo.InvariantCulture));
+            element.SetAttribute("FirstElem_Loc_Y", FirstElem_Loc_Y.ToString(CultureInfo.InvariantCulture));
             XmlElement cElement = m_Material.SaveParaToXMLNode(myXmlDoc);
             element.AppendChild(cElement);
 

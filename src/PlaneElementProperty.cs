@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Xml;
@@ -161,14 +162,14 @@ namespace WedgeSet
                 if ( "Name" == attribute.Name ) {
                     Name = attribute.Value;
                 } else if ( "Freq" == attribute.Name ) {
-                    Freq = Convert.ToDouble( attribute.Value );
+                    Freq = Convert.ToDouble( attribute.Value, CultureInfo.InvariantCulture );
                 } else if ( "Number" == attribute.Name ) {
                     // A value outside the Int16 range throws an OverflowException.
                     SideNumber = Convert.ToInt16( attribute.Value );
                 } else if ( "Length" == attribute.Name ) {
-                    Length = Convert.ToDouble( attribute.Value );
+                    Length = Convert.ToDouble( attribute.Value, CultureInfo.InvariantCulture );
                 } else if ( "Gap" == attribute.Name ) {
-                    Gap = Convert.ToDouble( attribute.Value );
+                    Gap = Convert.ToDouble( attribute.Value, CultureInfo.InvariantCulture );
                 }
             }
             // The element lists are rebuilt for the loaded grid, as the constructor builds them.
@@ -184,10 +185,10 @@ namespace WedgeSet
         {
             var node = myXmlDoc.CreateElement( "PlaneElementProperty" );
             node.SetAttribute( "Name", Name );
-            node.SetAttribute( "Freq", Freq.ToString() );
+            node.SetAttribute( "Freq", Freq.ToString(CultureInfo.InvariantCulture) );
             node.SetAttribute( "Number", SideNumber.ToString() );
-            node.SetAttribute( "Length", Length.ToString() );
-            node.SetAttribute( "Gap", Gap.ToString() );
+            node.SetAttribute( "Length", Length.ToString(CultureInfo.InvariantCulture) );
+            node.SetAttribute( "Gap", Gap.ToString(CultureInfo.InvariantCulture) );
             return node;
         }
     }

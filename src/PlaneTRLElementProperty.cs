@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Drawing;
 using System.Collections.Generic;  
@@ -101,7 +102,7 @@ namespace WedgeSet
               }
               else if ("Freq" == attri.Name)
               {
-                  m_Freq = Convert.ToDouble(attri.Value);
+                  m_Freq = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
               }
               else if ("ActiveNum" == attri.Name)
               {
@@ -114,23 +115,23 @@ namespace WedgeSet
               }
               else if ("AcitveP" == attri.Name)
               {
-                  m_AcitveP = Convert.ToDouble(attri.Value);
+                  m_AcitveP = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
               }
               else if ("PassiveP" == attri.Name)
               {
-                  m_PassiveP = Convert.ToDouble(attri.Value);
+                  m_PassiveP = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
               }
               else if ("GapDis" == attri.Name)
               {
-                  m_GapDis = Convert.ToDouble(attri.Value);
+                  m_GapDis = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
               }
               else if ("ElemWidth" == attri.Name)
               {
-                  m_ElemWidth = Convert.ToDouble(attri.Value);
+                  m_ElemWidth = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
               }
               else if ("ElemLength" == attri.Name)
               {
-                  m_ElemLength = Convert.ToDouble(attri.Value);
+                  m_ElemLength = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
               }
           }
           // Runs once after all attributes are read, so the lists match the loaded counts whatever
@@ -145,14 +146,14 @@ namespace WedgeSet
       {
           XmlElement PlaneTRLElementProperty = myXmlDoc.CreateElement("PlaneTRLElementProperty");
           PlaneTRLElementProperty.SetAttribute("Name", m_Name);                     
-          PlaneTRLElementProperty.SetAttribute("Freq", m_Freq.ToString());
+          PlaneTRLElementProperty.SetAttribute("Freq", m_Freq.ToString(CultureInfo.InvariantCulture));
           PlaneTRLElementProperty.SetAttribute("ActiveNum", m_ActiveNum.ToString());
           PlaneTRLElementProperty.SetAttribute("PassiveNum", m_PassiveNum.ToString());
-          PlaneTRLElementProperty.SetAttribute("AcitveP", m_AcitveP.ToString());
-          PlaneTRLElementProperty.SetAttribute("PassiveP", m_PassiveP.ToString());
-          PlaneTRLElementProperty.SetAttribute("GapDis", m_GapDis.ToString());
-          PlaneTRLElementProperty.SetAttribute("ElemWidth", m_ElemWidth.ToString());
-          PlaneTRLElementProperty.SetAttribute("ElemLength", m_ElemLength.ToString());
+          PlaneTRLElementProperty.SetAttribute("AcitveP", m_AcitveP.ToString(CultureInfo.InvariantCulture));
+          PlaneTRLElementProperty.SetAttribute("PassiveP", m_PassiveP.ToString(CultureInfo.InvariantCulture));
+          PlaneTRLElementProperty.SetAttribute("GapDis", m_GapDis.ToString(CultureInfo.InvariantCulture));
+          PlaneTRLElementProperty.SetAttribute("ElemWidth", m_ElemWidth.ToString(CultureInfo.InvariantCulture));
+          PlaneTRLElementProperty.SetAttribute("ElemLength", m_ElemLength.ToString(CultureInfo.InvariantCulture));
           return PlaneTRLElementProperty;
       }
   }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using ConstantsDll;
 
@@ -51,11 +52,11 @@ namespace WedgeSet
                 }
                 if ("Length" == attri.Name)
                 {
-                    Length = Convert.ToDouble(attri.Value);
+                    Length = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 if ("Height" == attri.Name)
                 {
-                    Height = Convert.ToDouble(attri.Value);
+                    Height = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -75,8 +76,8 @@ namespace WedgeSet
         {
             XmlElement PlaneTRLWedgeProperty = myXmlDoc.CreateElement("PlaneTRLWedgeProperty");
             PlaneTRLWedgeProperty.SetAttribute("Name", m_Name);
-            PlaneTRLWedgeProperty.SetAttribute("Length", Length.ToString());
-            PlaneTRLWedgeProperty.SetAttribute("Height", Height.ToString());
+            PlaneTRLWedgeProperty.SetAttribute("Length", Length.ToString(CultureInfo.InvariantCulture));
+            PlaneTRLWedgeProperty.SetAttribute("Height", Height.ToString(CultureInfo.InvariantCulture));
 
             // 添加材料属性
             XmlElement xMaterialProperty = m_Material.SaveParaToXMLNode(myXmlDoc);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using ConstantsDll;
 
@@ -50,11 +51,11 @@ namespace WedgeSet
                 }
                 if ("Length" == attri.Name)
                 {
-                    Length = Convert.ToDouble(attri.Value);
+                    Length = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 if ("Height" == attri.Name)
                 {
-                    Height = Convert.ToDouble(attri.Value);
+                    Height = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
             }
             // Every child node is parsed as a material and the last one wins; with no children the
@@ -73,8 +74,8 @@ namespace WedgeSet
         {
             XmlElement PlaneWedgeProperty = myXmlDoc.CreateElement("PlaneWedgeProperty");
             PlaneWedgeProperty.SetAttribute("Name", m_Name);
-            PlaneWedgeProperty.SetAttribute("Length", Length.ToString());
-            PlaneWedgeProperty.SetAttribute("Height", Height.ToString());
+            PlaneWedgeProperty.SetAttribute("Length", Length.ToString(CultureInfo.InvariantCulture));
+            PlaneWedgeProperty.SetAttribute("Height", Height.ToString(CultureInfo.InvariantCulture));
 
             // 添加材料属性
             XmlElement xMaterialProperty = m_Material.SaveParaToXMLNode(myXmlDoc);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO; 
 using System.Xml;
 using System.Collections.Generic; 
@@ -90,7 +91,7 @@ namespace WedgeSet
                 }
                 else if ("Freq" == attri.Name)
                 {
-                    Freq = Convert.ToDouble(attri.Value);
+                    Freq = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Number" == attri.Name)
                 {
@@ -101,15 +102,15 @@ namespace WedgeSet
                 }
                 else if ("Length" == attri.Name)
                 {
-                    Length = Convert.ToDouble(attri.Value);
+                    Length = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Width" == attri.Name)
                 {
-                    Width = Convert.ToDouble(attri.Value);
+                    Width = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Gap" == attri.Name)
                 {
-                    Gap = Convert.ToDouble(attri.Value);
+                    Gap = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("StartID" == attri.Name)
                 {
@@ -124,11 +125,11 @@ namespace WedgeSet
             // must look for that name.
             XmlElement RectangleElementProperty = myXmlDoc.CreateElement("LinearElementProperty");
             RectangleElementProperty.SetAttribute("Name", Name);
-            RectangleElementProperty.SetAttribute("Freq", Freq.ToString());
+            RectangleElementProperty.SetAttribute("Freq", Freq.ToString(CultureInfo.InvariantCulture));
             RectangleElementProperty.SetAttribute("Number", Number.ToString());
-            RectangleElementProperty.SetAttribute("Length", Length.ToString());
-            RectangleElementProperty.SetAttribute("Width", Width.ToString());
-            RectangleElementProperty.SetAttribute("Gap", Gap.ToString());
+            RectangleElementProperty.SetAttribute("Length", Length.ToString(CultureInfo.InvariantCulture));
+            RectangleElementProperty.SetAttribute("Width", Width.ToString(CultureInfo.InvariantCulture));
+            RectangleElementProperty.SetAttribute("Gap", Gap.ToString(CultureInfo.InvariantCulture));
             RectangleElementProperty.SetAttribute("StartID", m_StartID.ToString());
 
            

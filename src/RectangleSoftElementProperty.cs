@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Collections.Generic;
 
@@ -91,7 +92,7 @@ namespace WedgeSet
                 }
                 else if ("Freq" == attri.Name)
                 {
-                    Freq = Convert.ToDouble(attri.Value);
+                    Freq = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Number" == attri.Name)
                 {
@@ -100,19 +101,19 @@ namespace WedgeSet
                 }
                 else if ("Length" == attri.Name)
                 {
-                    Length = Convert.ToDouble(attri.Value);
+                    Length = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Width" == attri.Name)
                 {
-                    Width = Convert.ToDouble(attri.Value);
+                    Width = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Gap" == attri.Name)
                 {
-                    Gap = Convert.ToDouble(attri.Value);
+                    Gap = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Radius" == attri.Name)
                 {
-                    m_Radius = Convert.ToDouble(attri.Value);
+                    m_Radius = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("StartID" == attri.Name)
                 {
@@ -125,12 +126,12 @@ namespace WedgeSet
         {
             XmlElement RectangleSoftElementProperty = myXmlDoc.CreateElement("RectangleSoftElementProperty");
             RectangleSoftElementProperty.SetAttribute("Name", Name);
-            RectangleSoftElementProperty.SetAttribute("Freq", Freq.ToString());
+            RectangleSoftElementProperty.SetAttribute("Freq", Freq.ToString(CultureInfo.InvariantCulture));
             RectangleSoftElementProperty.SetAttribute("Number", Number.ToString());
-            RectangleSoftElementProperty.SetAttribute("Length", Length.ToString());
-            RectangleSoftElementProperty.SetAttribute("Width", Width.ToString());
-            RectangleSoftElementProperty.SetAttribute("Gap", Gap.ToString());
-            RectangleSoftElementProperty.SetAttribute("Radius", m_Radius.ToString());
+            RectangleSoftElementProperty.SetAttribute("Length", Length.ToString(CultureInfo.InvariantCulture));
+            RectangleSoftElementProperty.SetAttribute("Width", Width.ToString(CultureInfo.InvariantCulture));
+            RectangleSoftElementProperty.SetAttribute("Gap", Gap.ToString(CultureInfo.InvariantCulture));
+            RectangleSoftElementProperty.SetAttribute("Radius", m_Radius.ToString(CultureInfo.InvariantCulture));
             RectangleSoftElementProperty.SetAttribute("StartID", m_StartID.ToString());
             return RectangleSoftElementProperty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Collections.Specialized;
 
@@ -46,11 +47,11 @@ namespace WedgeSet
             XmlElement SingleElementProperty = myXmlDoc.CreateElement("UTProbeProperty");
             SingleElementProperty.SetAttribute("Name", Name);
 
-            SingleElementProperty.SetAttribute("Freq", Freq.ToString());
-            SingleElementProperty.SetAttribute("Diameter", Diameter.ToString());
-            SingleElementProperty.SetAttribute("Height", Height.ToString());
+            SingleElementProperty.SetAttribute("Freq", Freq.ToString(CultureInfo.InvariantCulture));
+            SingleElementProperty.SetAttribute("Diameter", Diameter.ToString(CultureInfo.InvariantCulture));
+            SingleElementProperty.SetAttribute("Height", Height.ToString(CultureInfo.InvariantCulture));
             SingleElementProperty.SetAttribute("IsFocus", IsFocus.ToString());
-            SingleElementProperty.SetAttribute("FocusDepth", FocusDepth.ToString());
+            SingleElementProperty.SetAttribute("FocusDepth", FocusDepth.ToString(CultureInfo.InvariantCulture));
 
             return SingleElementProperty;
         }
@@ -90,15 +91,15 @@ namespace WedgeSet
                 }
                 if ("Freq" == attri.Name)
                 {
-                    Freq = Convert.ToDouble(attri.Value);
+                    Freq = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 if ("Diameter" == attri.Name)
                 {
-                    Diameter = Convert.ToDouble(attri.Value);
+                    Diameter = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 if ("Height" == attri.Name)
                 {
-                    Height = Convert.ToDouble(attri.Value);
+                    Height = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 if ("IsFocus" == attri.Name)
                 {
@@ -108,7 +109,7 @@ namespace WedgeSet
                 }
                 if ("FocusDepth" == attri.Name)
                 {
-                    FocusDepth = Convert.ToDouble(attri.Value);
+                    FocusDepth = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
             }
         }

@@ -1,5 +1,6 @@
 using ConstantsDll;
 using System;
+using System.Globalization;
 using System.Xml;
 
 namespace WedgeSet
@@ -67,27 +68,27 @@ namespace WedgeSet
                 }
                 else if (item.Name == "RefAngle")
                 {
-                    WedgeAngle = Convert.ToDouble(item.Value);
+                    WedgeAngle = Convert.ToDouble(item.Value, CultureInfo.InvariantCulture);
                 }
                 else if (item.Name == "Length")
                 {
-                    Length = Convert.ToDouble(item.Value);
+                    Length = Convert.ToDouble(item.Value, CultureInfo.InvariantCulture);
                 }
                 else if (item.Name == "Width")
                 {
-                    Width = Convert.ToDouble(item.Value);
+                    Width = Convert.ToDouble(item.Value, CultureInfo.InvariantCulture);
                 }
                 else if (item.Name == "FrontHeight")
                 {
-                    FrontHeight = Convert.ToDouble(item.Value);
+                    FrontHeight = Convert.ToDouble(item.Value, CultureInfo.InvariantCulture);
                 }
                 else if (item.Name == "BackHeight")
                 {
-                    BackHeight = Convert.ToDouble(item.Value);
+                    BackHeight = Convert.ToDouble(item.Value, CultureInfo.InvariantCulture);
                 }
                 else if (item.Name == "Insert")
                 {
-                    this.Insert = Convert.ToDouble(item.Value);
+                    this.Insert = Convert.ToDouble(item.Value, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -107,12 +108,12 @@ namespace WedgeSet
             XmlElement xmlWeldPara = myXmlDoc.CreateElement("UTWedgeProperty");
             xmlWeldPara.SetAttribute("Name", m_Name);
             // Saved as RefAngle to match the attribute read back into WedgeAngle.
-            xmlWeldPara.SetAttribute("RefAngle", this.WedgeAngle.ToString());
-            xmlWeldPara.SetAttribute("Length", this.Length.ToString());
-            xmlWeldPara.SetAttribute("Width", this.Width.ToString());
-            xmlWeldPara.SetAttribute("FrontHeight", this.FrontHeight.ToString());
-            xmlWeldPara.SetAttribute("BackHeight", this.BackHeight.ToString());
-            xmlWeldPara.SetAttribute("Insert", this.Insert.ToString());
+            xmlWeldPara.SetAttribute("RefAngle", this.WedgeAngle.ToString(CultureInfo.InvariantCulture));
+            xmlWeldPara.SetAttribute("Length", this.Length.ToString(CultureInfo.InvariantCulture));
+            xmlWeldPara.SetAttribute("Width", this.Width.ToString(CultureInfo.InvariantCulture));
+            xmlWeldPara.SetAttribute("FrontHeight", this.FrontHeight.ToString(CultureInfo.InvariantCulture));
+            xmlWeldPara.SetAttribute("BackHeight", this.BackHeight.ToString(CultureInfo.InvariantCulture));
+            xmlWeldPara.SetAttribute("Insert", this.Insert.ToString(CultureInfo.InvariantCulture));
             XmlElement xmlWeldPara2 = this.m_Material.SaveParaToXMLNode(myXmlDoc);
             xmlWeldPara.AppendChild(xmlWeldPara2);
 

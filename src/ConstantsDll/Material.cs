@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 
 namespace ConstantsDll
@@ -42,15 +43,15 @@ namespace ConstantsDll
             {
                 if ("LVelocity" == attri.Name)
                 {
-                    LVelocity = Convert.ToDouble(attri.Value);
+                    LVelocity = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("TVelocity" == attri.Name)
                 {
-                    TVelocity = Convert.ToDouble(attri.Value);
+                    TVelocity = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("Density" == attri.Name)
                 {
-                    m_Density = Convert.ToDouble(attri.Value);
+                    m_Density = Convert.ToDouble(attri.Value, CultureInfo.InvariantCulture);
                 }
                 else if ("VelocityType" == attri.Name)
                 {
@@ -62,9 +63,9 @@ namespace ConstantsDll
         public XmlElement SaveParaToXMLNode(XmlDocument myXmlDoc)
         {
             XmlElement element = myXmlDoc.CreateElement("Material");
-            element.SetAttribute("LVelocity", LVelocity.ToString());
-            element.SetAttribute("TVelocity", TVelocity.ToString());
-            element.SetAttribute("Density", m_Density.ToString());
+            element.SetAttribute("LVelocity", LVelocity.ToString(CultureInfo.InvariantCulture));
+            element.SetAttribute("TVelocity", TVelocity.ToString(CultureInfo.InvariantCulture));
+            element.SetAttribute("Density", m_Density.ToString(CultureInfo.InvariantCulture));
             element.SetAttribute("VelocityType", m_VelocityType.ToString());
             return element;
         }

@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using System.Xml;
 using ConstantsDll;
 using Xunit;
@@ -79,6 +81,37 @@ namespace WedgeSet.Tests
             Assert.Equal(2700, wedge.m_Material.TVelocity);
             Assert.Equal(1.15, wedge.m_Material.m_Density);
             Assert.Equal(EVelocityType.Longitudinal_Velocity, wedge.m_Material.m_VelocityType);
+        }
+
+        [Fact]
+        public void PresetNumbersAreReadAndWrittenWithADotWhateverTheMachineCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var probeNode = m_Doc.CreateElement("UTProbeProperty");
+                probeNode.SetAttribute("Name", "P");
+                probeNode.SetAttribute("Freq", "2.25");
+                var probe = new SingleElementProperty();
+                probe.LoadParaFromXMLNode(probeNode);
+                Assert.Equal(2.25, probe.Freq);
+                Assert.Equal("2.25", probe.SaveParaToXMLNode(m_Doc).GetAttribute("Freq"));
+
+                var node = (XmlElement)m_Doc.ReadNode(XmlReader.Create(new System.IO.StringReader(
+                    "<LinearWedgeProperty Name=\"N\" Height=\"42.72\"><Material Density=\"1.15\" /></LinearWedgeProperty>")));
+                var wedge = new LinearWedgeProperty();
+                wedge.LoadParaFromXMLNode(node);
+                Assert.Equal(42.72, wedge.Height);
+                Assert.Equal(1.15, wedge.m_Material.m_Density);
+                var saved = wedge.SaveParaToXMLNode(m_Doc);
+                Assert.Equal("42.72", saved.GetAttribute("Height"));
+                Assert.Equal("1.15", ((XmlElement)saved.FirstChild).GetAttribute("Density"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
