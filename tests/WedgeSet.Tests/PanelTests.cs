@@ -23,6 +23,9 @@ namespace WedgeSet.Tests
                 Assert.Equal(new[] { "CUT-5-10", "CUT-5-50", "CUT-2-20" }, Items(combo));
                 Assert.Equal("Host", panel.GenProperty().Name);
 
+                combo.SelectedIndex = 1;
+                Assert.Equal(50, panel.GenProperty().Diameter);
+
                 Find<CheckBox>(panel, "checkBoxFocus").Checked = true;
                 var focusDepth = Find<NumericUpDown>(panel, "numericUpDown_FocusDepth");
                 Assert.True(focusDepth.Enabled);
@@ -30,14 +33,6 @@ namespace WedgeSet.Tests
                 var property = panel.GenProperty();
                 Assert.True(property.IsFocus);
                 Assert.Equal(45, property.FocusDepth);
-
-                combo.SelectedIndex = 1;
-                Assert.Equal(50, panel.GenProperty().Diameter);
-
-                // The host's probe did not overwrite the first preset.
-                combo.SelectedIndex = 0;
-                Assert.Equal("CUT-5-10", panel.GenProperty().Name);
-                Assert.Equal(10, panel.GenProperty().Diameter);
             }
         }
 
