@@ -72,6 +72,7 @@ namespace WedgeSet
         public SingleWedgeProperty GenProperty()
         {
             var velocity = new ConstantsDll.Material(System.Convert.ToDouble(numericUpDown_wedgeLW.Value), System.Convert.ToDouble(numericUpDown_wedgeTW.Value), System.Convert.ToDouble(numericUpDown_Density.Value));
+            velocity.m_VelocityType = radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.Longitudinal_Velocity : ConstantsDll.EVelocityType.Transverse_Velocity;
             var SingleWedgeProperty = new SingleWedgeProperty(textBox_Wedge_Name.Text, System.Convert.ToDouble(numericUpDown_Wedge_Angle.Value), System.Convert.ToDouble(numericUpDown_Wedge_Length.Value), System.Convert.ToDouble(numericUpDown_Wedge_Width.Value), System.Convert.ToDouble(numericUpDown_Wedge_FrontHeight.Value), System.Convert.ToDouble(numericUpDown_Wedge_BackHeight.Value), System.Convert.ToDouble(numericUpDown_Wedge_Insert.Value), velocity);
             return SingleWedgeProperty;
         }

@@ -52,6 +52,8 @@ namespace WedgeSet.Tests
 
                 Find<NumericUpDown>(panel, "numericUpDown_wedgeTW").Value = 1200;
                 Assert.Equal(1200, panel.GenProperty().m_Material.TVelocity);
+                Find<RadioButton>(panel, "radio_Material_Speed_TW").Checked = true;
+                Assert.Equal(1200, panel.GenProperty().m_Material.GetApplyedVelocity());
 
                 combo.SelectedIndex = 0;
                 Assert.Equal("SA-N45S 5L", panel.GenProperty().Name);
