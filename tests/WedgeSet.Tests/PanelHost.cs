@@ -46,13 +46,6 @@ namespace WedgeSet.Tests
             return (T)myPanel.Controls.Find(myName, true).Single();
         }
 
-        public static string TempFile(string myExtension, string myText)
-        {
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + myExtension);
-            System.IO.File.WriteAllText(path, myText);
-            return path;
-        }
-
         public static string[] Items(ComboBox myCombo)
         {
             return myCombo.Items.Cast<string>().ToArray();
@@ -98,6 +91,23 @@ namespace WedgeSet.Tests
             Application.DoEvents();
             Assert.Null(s_LastError);
             return messages;
+        }
+
+        /// <summary>
+        /// Imports a temporary file holding the given text through the panel's import button.
+        /// </summary>
+        public static int ImportFile(Control myPanel, string myButton, string myExtension, string myText)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + myExtension);
+            System.IO.File.WriteAllText(path, myText);
+            try
+            {
+                return ClickThroughFileDialog(myPanel, myButton, path);
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
         }
     }
 }

@@ -60,9 +60,7 @@ namespace WedgeSet.Tests
                 Assert.Equal(19, panel.GenProperty().WedgeAngle);
                 Assert.Equal(2377, panel.GenProperty().m_Material.LVelocity);
 
-                string path = TempFile(".we1", "not xml");
-                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
-                File.Delete(path);
+                Assert.Equal(1, ImportFile(panel, "btnImportWedge", ".we1", "not xml"));
                 Assert.Equal(new[] { "SA-N45S 5L", "SA-N0L 5L" }, Items(combo));
 
                 var wedgeFitted = Find<CheckBox>(panel, "checkBoxContractType");
@@ -105,12 +103,10 @@ namespace WedgeSet.Tests
                 Assert.Equal("SB57-N45S 5L64", property.Name);
                 Assert.Equal(2337, property.m_Material.LVelocity);
 
-                string path = TempFile(".wed", "not xml");
-                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
+                Assert.Equal(1, ImportFile(panel, "btnImportWedge", ".wed", "not xml"));
                 Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
-                File.WriteAllText(path, "<WedgePara />");
-                ClickThroughFileDialog(panel, "btnImportWedge", path);
-                File.Delete(path);
+
+                ImportFile(panel, "btnImportWedge", ".wed", "<WedgePara />");
                 Assert.Empty(Items(combo));
 
                 Find<CheckBox>(panel, "checkBoxContractType").Checked = false;
@@ -141,9 +137,7 @@ namespace WedgeSet.Tests
 
                 // The designer leaves the button disabled; a host enables it.
                 Find<Button>(panel, "btnImportWedge").Enabled = true;
-                string path = TempFile(".wed", "<WedgePara />");
-                ClickThroughFileDialog(panel, "btnImportWedge", path);
-                File.Delete(path);
+                ImportFile(panel, "btnImportWedge", ".wed", "<WedgePara />");
                 Assert.Empty(Items(combo));
             }
         }
@@ -173,9 +167,7 @@ namespace WedgeSet.Tests
                 combo.SelectedIndex = 1;
                 Assert.Equal(7, panel.GenNewElementProperty().Freq);
 
-                path = TempFile(".pro", "<ProbePara />");
-                ClickThroughFileDialog(panel, "btnImport", path);
-                File.Delete(path);
+                ImportFile(panel, "btnImport", ".pro", "<ProbePara />");
                 Assert.Empty(Items(combo));
             }
         }
@@ -204,12 +196,10 @@ namespace WedgeSet.Tests
                 Assert.Equal(55, property.Length);
                 Assert.Equal(2337, property.m_Material.LVelocity);
 
-                string path = TempFile(".wed", "not xml");
-                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
+                Assert.Equal(1, ImportFile(panel, "btnImportWedge", ".wed", "not xml"));
                 Assert.Equal(new[] { "SB57-N45S 5L64", "FACE13-28 5L64" }, Items(combo));
-                File.WriteAllText(path, "<WedgePara />");
-                ClickThroughFileDialog(panel, "btnImportWedge", path);
-                File.Delete(path);
+
+                ImportFile(panel, "btnImportWedge", ".wed", "<WedgePara />");
                 Assert.Empty(Items(combo));
 
                 Find<CheckBox>(panel, "checkBoxContractType").Checked = false;
@@ -245,9 +235,7 @@ namespace WedgeSet.Tests
                 File.Delete(path);
                 Assert.Equal(new[] { "5M8x8", "2.25M4x4" }, Items(combo));
 
-                path = TempFile(".pro", "<ProbePara />");
-                ClickThroughFileDialog(panel, "btnImport", path);
-                File.Delete(path);
+                ImportFile(panel, "btnImport", ".pro", "<ProbePara />");
                 Assert.Empty(Items(combo));
             }
         }
@@ -276,9 +264,7 @@ namespace WedgeSet.Tests
                 Assert.Equal(55, property.Length);
                 Assert.Equal(2337, property.m_Material.LVelocity);
 
-                string path = TempFile(".wed", "not xml");
-                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImportWedge", path));
-                File.Delete(path);
+                Assert.Equal(1, ImportFile(panel, "btnImportWedge", ".wed", "not xml"));
                 Assert.Equal(new[] { "SB57-N45S 5L64", "Edited" }, Items(combo));
 
                 Find<CheckBox>(panel, "checkBoxContractType").Checked = false;
@@ -318,13 +304,10 @@ namespace WedgeSet.Tests
             var panel = new SoftLinearPAElementControl(new RectangleSoftElement().m_Property);
             using (Show(panel))
             {
-                string path = TempFile(".pro", "<WedgePara><RectangleSoftElementProperty Name=\"Other\" /></WedgePara>");
-                Assert.Equal(0, ClickThroughFileDialog(panel, "btnImport", path));
+                Assert.Equal(0, ImportFile(panel, "btnImport", ".pro", "<WedgePara><RectangleSoftElementProperty Name=\"Other\" /></WedgePara>"));
                 Assert.Equal(new[] { "5L64A2", "5L32A1" }, Items(Find<ComboBox>(panel, "comboBox_LinearElement")));
 
-                File.WriteAllText(path, "<ProbePara>");
-                Assert.Equal(1, ClickThroughFileDialog(panel, "btnImport", path));
-                File.Delete(path);
+                Assert.Equal(1, ImportFile(panel, "btnImport", ".pro", "<ProbePara>"));
                 Assert.Equal(new[] { "5L64A2", "5L32A1" }, Items(Find<ComboBox>(panel, "comboBox_LinearElement")));
             }
         }
