@@ -165,8 +165,8 @@ namespace WedgeSet
         }
         /// <summary>
         /// Replaces the whole list with the children of the WedgePara root. Every child element
-        /// becomes one entry. If the root is missing, the method returns
-        /// without touching the existing list.
+        /// becomes one entry. If the root is missing, the method returns without touching the
+        /// existing list.
         /// </summary>
         private void LoadPropertyFromXML(string filename)
         {

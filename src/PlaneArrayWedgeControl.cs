@@ -159,8 +159,8 @@ namespace WedgeSet
       }
 
       m_PropertyList.Clear();
-      // Each child element of the root becomes one wedge, kept in file order. The combo indices rely on
-      // this order.
+      // Each child element of the root becomes one wedge, kept in file order. The combo indices
+      // rely on this order.
       foreach (XmlNode node in xmlPara.SelectNodes("*"))
       {
         PlaneWedgeProperty myProperty = new PlaneWedgeProperty();

@@ -142,8 +142,8 @@ namespace WedgeSet
             if (null == root) return;
             // Each import replaces the whole list rather than adding to it.
             m_PropertyList.Clear();
-            // Every child element becomes a preset, in file order, and that order sets the combo box
-            // indices.
+            // Every child element becomes a preset, in file order, and that order sets the combo
+            // box indices.
             foreach (XmlNode childNode in root.SelectNodes("*"))
             {
                 var property = new PlaneTRLWedgeProperty();

@@ -180,8 +180,8 @@ namespace WedgeSet
             {
                 return;
             }
-            // The list is cleared only after a valid root is found. Every child element becomes one
-            // preset in file order, and that order is what the combo indexes refer to.
+            // The list is cleared only after a valid root is found. Every child element becomes
+            // one preset in file order, and that order is what the combo indexes refer to.
             m_PropertyList.Clear();
             foreach (XmlNode childNode in Node.SelectNodes("*"))
             {
