@@ -46,7 +46,7 @@ namespace WedgeSet
                     // value is used unchanged.
                     if (sinRadAngle > 0.0001)
                     {
-                        return m_FocalEmissionStart / Math.Sin(BeamRadAngle);
+                        return m_FocalEmissionStart / sinRadAngle;
                     }
                     else
                     {
@@ -71,12 +71,11 @@ namespace WedgeSet
                 case EFocalPointsType.AxisDepth:
                     return m_FocalEmissionStart * Math.Cos(BeamRadAngle);
                 case EFocalPointsType.TrueDepth:
-                    // The variable holds the tangent despite its name; at 45 degrees, 30 mm gives
-                    // 30 / 1 = 30 mm.
-                    double sinRadAngle = Math.Tan(BeamRadAngle);
-                    if (sinRadAngle > 0.0001)
+                    // At 45 degrees, 30 mm gives 30 / 1 = 30 mm.
+                    double tanRadAngle = Math.Tan(BeamRadAngle);
+                    if (tanRadAngle > 0.0001)
                     {                                               
-                        return m_FocalEmissionStart / sinRadAngle;
+                        return m_FocalEmissionStart / tanRadAngle;
                     }
                     else
                     {

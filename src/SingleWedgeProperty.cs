@@ -134,10 +134,10 @@ namespace WedgeSet
         /// </summary>
         public double GetElem_Loc_X()
         {
-            // Despite its name, cosAngle holds the tangent; below 1e-5 (a flat wedge) the division
-            // is skipped and the element sits at half the length, e.g. Length 16 gives 8.
-            double cosAngle = Math.Tan(WedgeAngle * 0.0174533);
-            return (cosAngle < 1e-5 ? 0.5 * Length : 0.5 * (FrontHeight - BackHeight) / cosAngle) - Insert * Math.Sin(WedgeAngle * 0.0174533);
+            // Below a tangent of 1e-5 (a flat wedge) the division is skipped and the element sits
+            // at half the length, e.g. Length 16 gives 8.
+            double tanAngle = Math.Tan(WedgeAngle * 0.0174533);
+            return (tanAngle < 1e-5 ? 0.5 * Length : 0.5 * (FrontHeight - BackHeight) / tanAngle) - Insert * Math.Sin(WedgeAngle * 0.0174533);
         }
         
         /// <summary>
@@ -156,14 +156,14 @@ namespace WedgeSet
         /// </summary>
         public double GetExitBackLength()
         {
-            double temp_Angle = Math.Tan(WedgeAngle * 0.0174533);
+            double tan_Angle = Math.Tan(WedgeAngle * 0.0174533);
             // Uses the same flat-wedge fallback as GetElem_Loc_X so both stay consistent; with
             // defaults tan 19° ≈ 0.344, giving 2/0.344 ≈ 5.81.
-            double back_Length = temp_Angle < 1e-5 ? 0.5 * Length : 0.5 * (FrontHeight - BackHeight) / temp_Angle;
+            double back_Length = tan_Angle < 1e-5 ? 0.5 * Length : 0.5 * (FrontHeight - BackHeight) / tan_Angle;
             double front_Height = 0.5 * (FrontHeight - BackHeight) + BackHeight;
             // Adds the horizontal run of the beam down the midpoint height; with defaults 5.81 +
             // 3*0.344 ≈ 6.84.
-            return back_Length + front_Height * temp_Angle;
+            return back_Length + front_Height * tan_Angle;
         }
 
         /// <summary>
