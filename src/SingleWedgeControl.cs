@@ -71,10 +71,9 @@ namespace WedgeSet
         }
         public SingleWedgeProperty GenProperty()
         {
-            var velocity = new ConstantsDll.Material(System.Convert.ToDouble(numericUpDown_wedgeLW.Value), System.Convert.ToDouble(numericUpDown_wedgeTW.Value), System.Convert.ToDouble(numericUpDown_Density.Value));
-            velocity.m_VelocityType = radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.Longitudinal_Velocity : ConstantsDll.EVelocityType.Transverse_Velocity;
-            var SingleWedgeProperty = new SingleWedgeProperty(textBox_Wedge_Name.Text, System.Convert.ToDouble(numericUpDown_Wedge_Angle.Value), System.Convert.ToDouble(numericUpDown_Wedge_Length.Value), System.Convert.ToDouble(numericUpDown_Wedge_Width.Value), System.Convert.ToDouble(numericUpDown_Wedge_FrontHeight.Value), System.Convert.ToDouble(numericUpDown_Wedge_BackHeight.Value), System.Convert.ToDouble(numericUpDown_Wedge_Insert.Value), velocity);
-            return SingleWedgeProperty;
+            var material = new ConstantsDll.Material(System.Convert.ToDouble(numericUpDown_wedgeLW.Value), System.Convert.ToDouble(numericUpDown_wedgeTW.Value), System.Convert.ToDouble(numericUpDown_Density.Value));
+            material.m_VelocityType = radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.Longitudinal_Velocity : ConstantsDll.EVelocityType.Transverse_Velocity;
+            return new SingleWedgeProperty(textBox_Wedge_Name.Text, System.Convert.ToDouble(numericUpDown_Wedge_Angle.Value), System.Convert.ToDouble(numericUpDown_Wedge_Length.Value), System.Convert.ToDouble(numericUpDown_Wedge_Width.Value), System.Convert.ToDouble(numericUpDown_Wedge_FrontHeight.Value), System.Convert.ToDouble(numericUpDown_Wedge_BackHeight.Value), System.Convert.ToDouble(numericUpDown_Wedge_Insert.Value), material);
         }
         /// <summary>
         /// Copies one wedge into the inputs. Every NumericUpDown assignment raises ValueChanged,
@@ -313,10 +312,7 @@ namespace WedgeSet
             m_PropertyList[index] = currProperty;
         }
 
-        /// <summary>
-        /// Despite its name, this handler stores the insert depth.
-        /// </summary>
-        private void numericUpDown_Wedge_FirstElement_Loc_Y_ValueChanged(object sender, System.EventArgs e)
+        private void numericUpDown_Wedge_Insert_ValueChanged(object sender, System.EventArgs e)
         {
             int index = comboBox_Wedge.SelectedIndex;
             if (index < 0)
@@ -352,10 +348,7 @@ namespace WedgeSet
             m_PropertyList[index] = currProperty;
         }
 
-        /// <summary>
-        /// Stores the transverse speed from numericUpDown_wedgeTW into TVelocity.
-        /// </summary>
-        private void numericUpDown_SpecVelS_ValueChanged(object sender, System.EventArgs e)
+        private void numericUpDown_wedgeTW_ValueChanged(object sender, System.EventArgs e)
         {
             int index = comboBox_Wedge.SelectedIndex;
             if (index < 0)
@@ -512,7 +505,7 @@ namespace WedgeSet
             0,
             0,
             0});
-            this.numericUpDown_wedgeTW.ValueChanged += new System.EventHandler(this.numericUpDown_SpecVelS_ValueChanged);
+            this.numericUpDown_wedgeTW.ValueChanged += new System.EventHandler(this.numericUpDown_wedgeTW_ValueChanged);
             // 
             // labelMaterialTW
             // 
@@ -689,7 +682,7 @@ namespace WedgeSet
             0,
             0,
             0});
-            this.numericUpDown_Wedge_Insert.ValueChanged += new System.EventHandler(this.numericUpDown_Wedge_FirstElement_Loc_Y_ValueChanged);
+            this.numericUpDown_Wedge_Insert.ValueChanged += new System.EventHandler(this.numericUpDown_Wedge_Insert_ValueChanged);
             // 
             // labelWedgeWidth
             // 
