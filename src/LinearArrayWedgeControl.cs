@@ -74,20 +74,20 @@ namespace WedgeSet
         /// entry is selected. Because of the ref parameter, the caller sees the assignments even
         /// when the type is a value type.
         /// </summary>
-        public void GetLinearWedgeProperty(ref LinearWedgeProperty m_LinearWedgeProperty)
+        public void GetLinearWedgeProperty(ref LinearWedgeProperty myLinearWedgeProperty)
         {
-            m_LinearWedgeProperty.Name = textBox_Wedge_Name.Text;
-            m_LinearWedgeProperty.RefAngle = Convert.ToDouble(numericUpDown_Wedge_Angle.Value);
-            m_LinearWedgeProperty.Length = Convert.ToDouble(numericUpDown_Wedge_Length.Value);
-            m_LinearWedgeProperty.Width = Convert.ToDouble(numericUpDown_Wedge_Width.Value);
-            m_LinearWedgeProperty.Height = Convert.ToDouble(numericUpDown_Wedge_Height.Value);
-            m_LinearWedgeProperty.FirstElem_Loc_X = Convert.ToDouble(numericUpDown_Wedge_FirstElement_Loc_X.Value);
-            m_LinearWedgeProperty.FirstElem_Loc_Y = Convert.ToDouble(numericUpDown_Wedge_FirstElement_Loc_Y.Value);
-            m_LinearWedgeProperty.m_Material.LVelocity = Convert.ToDouble(numericUpDown_wedgeLwaveSpeed.Value);
-            m_LinearWedgeProperty.m_Material.TVelocity = Convert.ToDouble(numericUpDown_wedgeTW.Value);
+            myLinearWedgeProperty.Name = textBox_Wedge_Name.Text;
+            myLinearWedgeProperty.RefAngle = Convert.ToDouble(numericUpDown_Wedge_Angle.Value);
+            myLinearWedgeProperty.Length = Convert.ToDouble(numericUpDown_Wedge_Length.Value);
+            myLinearWedgeProperty.Width = Convert.ToDouble(numericUpDown_Wedge_Width.Value);
+            myLinearWedgeProperty.Height = Convert.ToDouble(numericUpDown_Wedge_Height.Value);
+            myLinearWedgeProperty.FirstElem_Loc_X = Convert.ToDouble(numericUpDown_Wedge_FirstElement_Loc_X.Value);
+            myLinearWedgeProperty.FirstElem_Loc_Y = Convert.ToDouble(numericUpDown_Wedge_FirstElement_Loc_Y.Value);
+            myLinearWedgeProperty.m_Material.LVelocity = Convert.ToDouble(numericUpDown_wedgeLwaveSpeed.Value);
+            myLinearWedgeProperty.m_Material.TVelocity = Convert.ToDouble(numericUpDown_wedgeTW.Value);
             // Any state other than the LW radio being checked is stored as Transverse_Velocity.
-            m_LinearWedgeProperty.m_Material.m_VelocityType = this.radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.Longitudinal_Velocity : ConstantsDll.EVelocityType.Transverse_Velocity;
-            m_LinearWedgeProperty.m_Material.m_Density = Convert.ToDouble(numericUpDown_Density.Value);
+            myLinearWedgeProperty.m_Material.m_VelocityType = this.radio_Material_Speed_LW.Checked ? ConstantsDll.EVelocityType.Longitudinal_Velocity : ConstantsDll.EVelocityType.Transverse_Velocity;
+            myLinearWedgeProperty.m_Material.m_Density = Convert.ToDouble(numericUpDown_Density.Value);
         }
         /// <summary>
         /// Each assignment raises that control's change handler. While an index is selected, those

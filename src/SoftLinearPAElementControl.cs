@@ -40,12 +40,11 @@ namespace WedgeSet
         /// </summary>
         public RectangleSoftElementProperty GenNewElementProperty()
         {
-            RectangleSoftElementProperty myProperty = new RectangleSoftElementProperty(textBox_ProbeName.Text,
+            return new RectangleSoftElementProperty(textBox_ProbeName.Text,
                 Convert.ToDouble(numericUpDown_Probe_Freq.Value), Convert.ToInt32(numericUpDown_Probe_Number.Value),
                 Convert.ToDouble(numericUpDown_Probe_Length.Value), Convert.ToDouble(numericUpDown_Probe_Width.Value),
                 Convert.ToDouble(numericUpDown_Probe_Gap.Value), Convert.ToDouble(numericUpDownProbeRadius.Value),
                 Convert.ToInt32(numStartID.Value));
-            return myProperty;
         }
 
         /// <summary>
@@ -54,16 +53,16 @@ namespace WedgeSet
         /// Minimum and Maximum: element count 0 to 256, start ID 0 to 2560, radius 2 to 20000, and
         /// the other fields 0 to 2000.
         /// </summary>
-        private void SetControlValue(RectangleSoftElementProperty m_Property)
+        private void SetControlValue(RectangleSoftElementProperty myProperty)
         {
-            textBox_ProbeName.Text = m_Property.Name;
-            numericUpDown_Probe_Freq.Value = (decimal)m_Property.Freq;
-            numericUpDown_Probe_Number.Value = (decimal)m_Property.Number;
-            numericUpDown_Probe_Length.Value = (decimal)m_Property.Length;
-            numericUpDown_Probe_Width.Value = (decimal)m_Property.Width;
-            numericUpDown_Probe_Gap.Value = (decimal)m_Property.Gap;
-            numericUpDownProbeRadius.Value = (decimal)m_Property.m_Radius;
-            numStartID.Value = m_Property.m_StartID;
+            textBox_ProbeName.Text = myProperty.Name;
+            numericUpDown_Probe_Freq.Value = (decimal)myProperty.Freq;
+            numericUpDown_Probe_Number.Value = myProperty.Number;
+            numericUpDown_Probe_Length.Value = (decimal)myProperty.Length;
+            numericUpDown_Probe_Width.Value = (decimal)myProperty.Width;
+            numericUpDown_Probe_Gap.Value = (decimal)myProperty.Gap;
+            numericUpDownProbeRadius.Value = (decimal)myProperty.m_Radius;
+            numStartID.Value = myProperty.m_StartID;
         }
 
         private void comboBox_LinearElement_SelectedIndexChanged(object sender, EventArgs e)
@@ -86,7 +85,7 @@ namespace WedgeSet
         /// the constructor values are pushed into the controls. With no entry selected then, the
         /// handlers leave the list as it is.
         /// </summary>
-        private void LinearArrayElementControl_Load(object sender, EventArgs e)
+        private void SoftLinearPAElementControl_Load(object sender, EventArgs e)
         {
             UpdateLanguage();
             LoadDefaultParaFromFile();
@@ -650,7 +649,7 @@ namespace WedgeSet
             Margin = new Padding(4, 5, 4, 5);
             Name = "SoftLinearPAElementControl";
             Size = new Size(536, 467);
-            Load += LinearArrayElementControl_Load;
+            Load += SoftLinearPAElementControl_Load;
             groupBoxElemParas.ResumeLayout(false);
             groupBoxElemParas.PerformLayout();
             ((ISupportInitialize)numStartID).EndInit();
