@@ -81,7 +81,7 @@ namespace WedgeSet
             List<float> sphereLocLst = new List<float>();
             // An empty list still makes the call, with a count of zero.
             int sphereCount = m_FocusPointSphereLoc.Count;
-            for (int i = 0, iCount = sphereCount; i < iCount; i++)
+            for (int i = 0; i < sphereCount; i++)
             {
                 sphereLocLst.Add((float)m_FocusPointSphereLoc[i].X);
                 sphereLocLst.Add((float)m_FocusPointSphereLoc[i].Y);

@@ -279,11 +279,9 @@ namespace WedgeSet
             if (openDialog.ShowDialog() != DialogResult.OK)
                 return;
 
-            string filepathname = openDialog.FileName;
-
             // Replaces the list and then rebuilds the combo box, which reselects entry 0 and
             // refills the fields.
-            LoadPropertyFromXML(filepathname);
+            LoadPropertyFromXML(openDialog.FileName);
             SetComboBoxWedgeName();
         }
 

@@ -73,7 +73,7 @@ namespace WedgeSet
         {
             textBox_ProbeName.Text = myProperty.Name;
             numericUpDown_Probe_Freq.Value = (decimal)myProperty.Freq;
-            numericUpDown_Probe_Number.Value = (decimal)myProperty.SideNumber;
+            numericUpDown_Probe_Number.Value = myProperty.SideNumber;
             numericUpDown_Probe_Length.Value = (decimal)myProperty.Length;
             numericUpDown_Probe_Gap.Value = (decimal)myProperty.Gap;
         }
@@ -209,9 +209,7 @@ namespace WedgeSet
         private void LoadDefaultParaFromFile()
         {
             // BaseDirectory ends with a separator, so plain concatenation gives a valid path.
-            var Path = AppDomain.CurrentDomain.BaseDirectory;
-            var aPath = Path + @"Data\DefaultLinEl.pro";
-            LoadPropertyFromXML(aPath);
+            LoadPropertyFromXML(AppDomain.CurrentDomain.BaseDirectory + @"Data\DefaultLinEl.pro");
         }
 
         /// <summary>

@@ -33,8 +33,8 @@ namespace WedgeSet
             // so does any change of preset selection.
             textBox_ProbeName.Text = myProperty.m_Name;
             numericUpDown_Probe_Freq.Value = (decimal)myProperty.m_Freq;
-            numActiveNum.Value = (decimal)myProperty.m_ActiveNum;
-            numPassiveNum.Value = (decimal)myProperty.m_PassiveNum;
+            numActiveNum.Value = myProperty.m_ActiveNum;
+            numPassiveNum.Value = myProperty.m_PassiveNum;
             // NumericUpDown throws ArgumentOutOfRangeException when a value falls outside
             // Minimum..Maximum (0..256 for counts, 0..2000 for pitch, gap and sizes), so an
             // out-of-range field aborts the rest of this method.
@@ -167,7 +167,7 @@ namespace WedgeSet
         {
             // The default preset file is resolved from the application base directory, not the
             // working directory.
-            string filename = AppDomain.CurrentDomain.BaseDirectory + @"Data\" + @"DefaultLinEl.pro";
+            string filename = AppDomain.CurrentDomain.BaseDirectory + @"Data\DefaultLinEl.pro";
             LoadPropertyFromXML(filename);
         }
     }

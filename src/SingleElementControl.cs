@@ -41,7 +41,7 @@ namespace WedgeSet
         public SingleElementProperty GenProperty()
         {
             return new SingleElementProperty(textBox_ProbeName.Text, Convert.ToDouble(numericUpDown_Probe_Freq.Value)
-                , Convert.ToDouble(numericUpDown_Diameter.Value), Convert.ToDouble(numericUpDown_Height.Value), Convert.ToBoolean(checkBoxFocus.Checked),
+                , Convert.ToDouble(numericUpDown_Diameter.Value), Convert.ToDouble(numericUpDown_Height.Value), checkBoxFocus.Checked,
                 Convert.ToDouble(numericUpDown_FocusDepth.Value));
         }
 
@@ -264,7 +264,7 @@ namespace WedgeSet
                 return;
             }
             SingleElementProperty property = m_PropertyList[index];
-            property.IsFocus = Convert.ToBoolean(checkBoxFocus.Checked);
+            property.IsFocus = checkBoxFocus.Checked;
             m_PropertyList[index] = property;
         }
 

@@ -9,9 +9,7 @@ namespace WedgeSet
         public double m_WaterVelocity = 1480;
         public double GetRefAngleRad()
         {
-            double RadRefAngle = m_RefAngle * Math.PI / 180;
-
-            return RadRefAngle;
+            return m_RefAngle * Math.PI / 180;
         }
 
 
@@ -22,7 +20,7 @@ namespace WedgeSet
         public double GetLocX()
         {
             double RadRefAngle = m_RefAngle * Math.PI / 180;
-            return (double)m_Path * Math.Sin(RadRefAngle);
+            return m_Path * Math.Sin(RadRefAngle);
         }
         /// <summary>
         /// Vertical part of the same path, 50 * cos(30) is about 43.3; at 0 degrees all of the path
@@ -31,7 +29,7 @@ namespace WedgeSet
         public double GetLocY()
         {
             double RadRefAngle = m_RefAngle * Math.PI / 180;
-            return (double)m_Path * Math.Cos(RadRefAngle);
+            return m_Path * Math.Cos(RadRefAngle);
         }
 
 
