@@ -285,8 +285,8 @@ namespace WedgeSet
             {
                 // From 9 values on, each key holds 8 and is named by its first index: 20 values
                 // give Gain_0, Gain_8 and Gain_16, the last with 4.
-                int tmpindexi = TotalCount / 8;
-                for (int i = 0; i < tmpindexi; i++)
+                int fullGroupCount = TotalCount / 8;
+                for (int i = 0; i < fullGroupCount; i++)
                 {
                     string GainVTStr = String.Format("Gain_{0}=", (i * 8).ToString());
                     for (int j = 0; j < 8; j++)
@@ -297,10 +297,10 @@ namespace WedgeSet
                     GainVTStr += " dB";
                     gainStringList.Add(GainVTStr);
                 }
-                if (tmpindexi * 8 < TotalCount)
+                if (fullGroupCount * 8 < TotalCount)
                 {
-                    string GainVTStr = String.Format("Gain_{0}=", (tmpindexi * 8).ToString());
-                    for (int j = tmpindexi * 8; j < TotalCount; j++)
+                    string GainVTStr = String.Format("Gain_{0}=", (fullGroupCount * 8).ToString());
+                    for (int j = fullGroupCount * 8; j < TotalCount; j++)
                     {
                         GainVTStr = GainVTStr + defaultGainString + ";";
                     }
@@ -335,8 +335,8 @@ namespace WedgeSet
             }
             else
             {
-                int tmpindexi = TotalCount / 8;
-                for (int i = 0; i < tmpindexi; i++)
+                int fullGroupCount = TotalCount / 8;
+                for (int i = 0; i < fullGroupCount; i++)
                 {
                     string wStr = String.Format("Width_{0}=", (i * 8).ToString());
                     for (int j = 0; j < 8; j++)
@@ -346,10 +346,10 @@ namespace WedgeSet
                     wStr = wStr.Remove(wStr.Length - 1);
                     widthStringList.Add(wStr);
                 }
-                if (tmpindexi * 8 < TotalCount)
+                if (fullGroupCount * 8 < TotalCount)
                 {
-                    string wStr = String.Format("Width_{0}=", (tmpindexi * 8).ToString());
-                    for (int j = tmpindexi * 8; j < TotalCount; j++)
+                    string wStr = String.Format("Width_{0}=", (fullGroupCount * 8).ToString());
+                    for (int j = fullGroupCount * 8; j < TotalCount; j++)
                     {
                         wStr = wStr + widthStr + ";";
                     }
@@ -378,8 +378,8 @@ namespace WedgeSet
             }
             else
             {
-                int tmpindexi = TotalCount / 8;
-                for (int i = 0; i < tmpindexi; i++)
+                int fullGroupCount = TotalCount / 8;
+                for (int i = 0; i < fullGroupCount; i++)
                 {
                     string eStr = String.Format("Element_{0}=", (i * 8).ToString());
                     for (int j = 0; j < 8; j++)
@@ -391,10 +391,10 @@ namespace WedgeSet
                     eStr = eStr.Remove(eStr.Length - 1);
                     elementStringList.Add(eStr);
                 }
-                if (tmpindexi * 8 < TotalCount)
+                if (fullGroupCount * 8 < TotalCount)
                 {
-                    string eStr = String.Format("Element_{0}=", (tmpindexi * 8).ToString());
-                    for (int j = tmpindexi * 8; j < TotalCount; j++)
+                    string eStr = String.Format("Element_{0}=", (fullGroupCount * 8).ToString());
+                    for (int j = fullGroupCount * 8; j < TotalCount; j++)
                     {
                         eStr = eStr + elements[j].ToString() + ";";
                     }
@@ -425,8 +425,8 @@ namespace WedgeSet
             }
             else
             {
-                int tmpindexi = TotalCount / 8;
-                for (int i = 0; i < tmpindexi; i++)
+                int fullGroupCount = TotalCount / 8;
+                for (int i = 0; i < fullGroupCount; i++)
                 {
                     string dStr = String.Format("Delay_{0}=", (i * 8).ToString());
                     for (int j = 0; j < 8; j++)
@@ -437,10 +437,10 @@ namespace WedgeSet
                     dStr += " us";
                     delayStringList.Add(dStr);
                 }
-                if (tmpindexi * 8 < TotalCount)
+                if (fullGroupCount * 8 < TotalCount)
                 {
-                    string dStr = String.Format("Delay_{0}=", (tmpindexi * 8).ToString());
-                    for (int j = tmpindexi * 8; j < TotalCount; j++)
+                    string dStr = String.Format("Delay_{0}=", (fullGroupCount * 8).ToString());
+                    for (int j = fullGroupCount * 8; j < TotalCount; j++)
                     {
                         dStr = dStr + delays[j].ToString("##.0000") + ";";
                     }

@@ -222,10 +222,10 @@ namespace WedgeSet
                 MessageBox.Show(ex.Message, filename);
                 return;
             }
-            XmlNode workpieceParent = myDoc.SelectSingleNode("WedgePara");
+            XmlNode paraNode = myDoc.SelectSingleNode("WedgePara");
             // With no WedgePara root, the method returns before clearing, so the current list and
             // combo box stay as they were.
-            if (workpieceParent is null)
+            if (paraNode is null)
             {
                 return;
             }
@@ -233,7 +233,7 @@ namespace WedgeSet
             // Every child element becomes an entry; comments are skipped. A root with no children
             // leaves the list empty.
             this.m_PropertyList.Clear();
-            foreach (XmlNode Child in workpieceParent.SelectNodes("*"))
+            foreach (XmlNode Child in paraNode.SelectNodes("*"))
             {
                 LinearTRLWedgeProperty myProperty = new LinearTRLWedgeProperty();
                 myProperty.LoadParaFromXMLNode(Child);

@@ -166,14 +166,14 @@ namespace WedgeSet
             XmlDocument doc = new XmlDocument();
             // The root name matches the one the loader looks for, so an exported file can be
             // imported again.
-            XmlElement xe1 = doc.CreateElement("WedgePara");
-            doc.AppendChild(xe1);
+            XmlElement rootElem = doc.CreateElement("WedgePara");
+            doc.AppendChild(rootElem);
             // The list is saved as edited, and the editor handlers keep it in step with the
             // controls.
             foreach (PlaneTRLWedgeProperty myProperty in m_PropertyList)
             {
                 XmlElement paraElement = myProperty.SaveParaToXMLNode(doc);
-                xe1.AppendChild(paraElement);
+                rootElem.AppendChild(paraElement);
             }
             doc.Save(saveDialog.FileName);
         }
