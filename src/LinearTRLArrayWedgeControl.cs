@@ -1,4 +1,3 @@
-#nullable disable
 namespace WedgeSet
 {
     using ConstantsDll;
