@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
@@ -173,14 +172,8 @@ namespace WedgeSet
             XmlDocument myXmlDoc = new XmlDocument();
             // With no resolver, external DTDs and entities referenced by the file are not fetched.
             myXmlDoc.XmlResolver = null;
-            try
+            if (!PresetFile.Load(myXmlDoc, filename))
             {
-                myXmlDoc.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
             XmlNode paraNode = myXmlDoc.SelectSingleNode("WedgePara");

@@ -6,7 +6,6 @@ namespace WedgeSet
     using System.Collections.Specialized;
     using System.ComponentModel;
     using System.Drawing;
-    using System.IO;
     using System.Resources;
     using System.Windows.Forms;
     using System.Xml;                   // 导入命名空间
@@ -211,14 +210,8 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             XmlDocument myDoc = new XmlDocument();
-            try
+            if (!PresetFile.Load(myDoc, filename))
             {
-                myDoc.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
             XmlNode paraNode = myDoc.SelectSingleNode("WedgePara");

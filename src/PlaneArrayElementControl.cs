@@ -182,14 +182,8 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             var aDoc = new XmlDocument();
-            try
+            if (!PresetFile.Load(aDoc, filename))
             {
-                aDoc.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
             var aProbeParasNode = aDoc.SelectSingleNode("ProbePara");

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.IO;
 using System.Xml;
 using System.Windows.Forms;
 
@@ -140,14 +139,8 @@ namespace WedgeSet
     private void LoadPropertyFromXML(string filename)
     {
       XmlDocument doc = new XmlDocument();
-      try
+      if (!PresetFile.Load(doc, filename))
       {
-        doc.Load(filename);
-      }
-      catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-      {
-        // A missing, locked or malformed file is reported and leaves the list as it is.
-        MessageBox.Show(ex.Message, filename);
         return;
       }
       XmlNode xmlPara = doc.SelectSingleNode("WedgePara");

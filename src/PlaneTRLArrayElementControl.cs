@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -137,14 +136,8 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             XmlDocument document = new XmlDocument();
-            try
+            if (!PresetFile.Load(document, filename))
             {
-                document.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
             XmlNode root = document.SelectSingleNode("ProbePara");

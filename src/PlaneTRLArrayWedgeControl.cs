@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -127,14 +126,8 @@ namespace WedgeSet
             XmlDocument doc = new XmlDocument();
             // With no resolver, external DTDs and entities named in the file are not fetched.
             doc.XmlResolver = null;
-            try
+            if (!PresetFile.Load(doc, filename))
             {
-                doc.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
             XmlNode root = doc.SelectSingleNode("WedgePara");

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
@@ -179,14 +178,8 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             XmlDocument myxmldoc = new XmlDocument();
-            try
+            if (!PresetFile.Load(myxmldoc, filename))
             {
-                myxmldoc.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
             XmlNode rootnode = myxmldoc.SelectSingleNode("UTProbePara");

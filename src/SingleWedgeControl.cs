@@ -162,14 +162,8 @@ namespace WedgeSet
             var doc = new System.Xml.XmlDocument();
             // With no resolver, DTDs and external entities in the file are not fetched.
             doc.XmlResolver = null;
-            try
+            if (!PresetFile.Load(doc, filename))
             {
-                doc.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
             // The root element must be named WedgePara, the same name SavePropertyToFile writes.

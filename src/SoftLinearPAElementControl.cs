@@ -194,14 +194,8 @@ namespace WedgeSet
         private void LoadPropertyFromXML(string filename)
         {
             var xmlDoc = new XmlDocument();
-            try
+            if (!PresetFile.Load(xmlDoc, filename))
             {
-                xmlDoc.Load(filename);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is XmlException)
-            {
-                // A missing, locked or malformed file is reported and leaves the list as it is.
-                MessageBox.Show(ex.Message, filename);
                 return;
             }
 
