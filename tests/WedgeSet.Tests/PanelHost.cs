@@ -109,5 +109,26 @@ namespace WedgeSet.Tests
                 System.IO.File.Delete(path);
             }
         }
+
+        /// <summary>
+        /// Exports the presets to a temporary file, empties the combo box and imports the file
+        /// again. Returns the exported text.
+        /// </summary>
+        public static string ExportAndImportAgain(Control myPanel, ComboBox myCombo)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".pro");
+            ClickThroughFileDialog(myPanel, "btnExport", path);
+            try
+            {
+                string text = System.IO.File.ReadAllText(path);
+                myCombo.Items.Clear();
+                ClickThroughFileDialog(myPanel, "btnImport", path);
+                return text;
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
     }
 }

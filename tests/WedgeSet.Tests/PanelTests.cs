@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using ConstantsDll;
 using Xunit;
@@ -156,13 +155,7 @@ namespace WedgeSet.Tests
                 Assert.Equal(2.5, panel.GenNewElementProperty().Length);
 
                 Find<NumericUpDown>(panel, "numericUpDown_Probe_Freq").Value = 7;
-                string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pro");
-                ClickThroughFileDialog(panel, "btnExport", path);
-                Assert.Contains("Freq=\"7\"", File.ReadAllText(path));
-
-                combo.Items.Clear();
-                ClickThroughFileDialog(panel, "btnImport", path);
-                File.Delete(path);
+                Assert.Contains("Freq=\"7\"", ExportAndImportAgain(panel, combo));
                 Assert.Equal(new[] { "5M8x8", "2.25M4x4" }, Items(combo));
                 combo.SelectedIndex = 1;
                 Assert.Equal(7, panel.GenNewElementProperty().Freq);
@@ -226,13 +219,7 @@ namespace WedgeSet.Tests
                 // The designer leaves both buttons disabled; a host enables them.
                 Find<Button>(panel, "btnExport").Enabled = true;
                 Find<Button>(panel, "btnImport").Enabled = true;
-                string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pro");
-                ClickThroughFileDialog(panel, "btnExport", path);
-                Assert.Contains("GapDis=\"6\"", File.ReadAllText(path));
-
-                combo.Items.Clear();
-                ClickThroughFileDialog(panel, "btnImport", path);
-                File.Delete(path);
+                Assert.Contains("GapDis=\"6\"", ExportAndImportAgain(panel, combo));
                 Assert.Equal(new[] { "5M8x8", "2.25M4x4" }, Items(combo));
 
                 ImportFile(panel, "btnImport", ".pro", "<ProbePara />");
